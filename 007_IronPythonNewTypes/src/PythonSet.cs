@@ -8,15 +8,15 @@ namespace IronPython.NewTypes {
 
         public IronPython.Runtime.PythonDictionary InstanceDict;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> ReprSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> ReprSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> ToStringSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> ToStringSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> EqualsSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> EqualsSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> GetHashCodeSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> GetHashCodeSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> MemberwiseCloneSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> MemberwiseCloneSite;
 
         /// <summary>
         /// The instance dictionary may be null until a script assigns one.
@@ -66,7 +66,7 @@ namespace IronPython.NewTypes {
             return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate((IronPython.Runtime.Types.IPythonObject)this, ref Slots);
         }
 
-        System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(Microsoft.Scripting.Ast.Expression parameter) {
+        System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             // The null final argument means no extra restriction is added to the meta-object.
             System.Dynamic.DynamicMetaObject value = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper((IronPython.Runtime.Types.IPythonObject)this, parameter, null);
             return value;
@@ -162,11 +162,11 @@ namespace IronPython.NewTypes {
         /// for no-argument calls and 1 for Equals, which passes the other object.
         /// </summary>
         static PythonSet() {
-            ReprSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            ToStringSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            EqualsSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            GetHashCodeSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            MemberwiseCloneSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            ReprSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            ToStringSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            EqualsSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            GetHashCodeSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            MemberwiseCloneSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
         }
 
         /// <summary>

@@ -1,0 +1,14 @@
+using System.Collections;
+using RSIronPython;
+using Xunit;
+
+/// <summary>
+/// Runs a test script as the program runs its scripts; a failed Python assert raises.
+/// </summary>
+static class Scripts
+{
+    public static void Run(string script)
+    {
+        Assert.Equal(0, Engine.RunPythonSource("import clr\n" + script, new ArrayList { "ResolverOne" }));
+    }
+}
