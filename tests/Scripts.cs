@@ -2,6 +2,8 @@ using System.Collections;
 using RSIronPython;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Runs a test script as the program runs its scripts; a failed Python assert raises.
 /// </summary>

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Dynamic;
 using System.Runtime.CompilerServices;
@@ -7,10 +8,32 @@ using IronPython.Runtime.Types;
 using Microsoft.Scripting.Runtime;
 using Microsoft.Scripting.Utils;
 
+[PythonCachedTypeInfo]
 public class PythonCachedTypeConstructor
 {
     public PythonCachedTypeConstructor()
     { }
+    /// <summary>
+    /// Lists this part's cached new types, so that a script class deriving from tuple or from
+    /// PreferencesDialogBase gets them; each entry maps a member the type overrides to the method
+    /// names that carry it.
+    /// </summary>
+    public static CachedNewTypeInfo[] GetTypeInfo()
+    {
+        return new CachedNewTypeInfo[] {
+            new CachedNewTypeInfo(typeof(IronPython.NewTypes.PythonUserTuple), new System.Collections.Generic.Dictionary<string, string[]> {
+                {"__len__", new[] {"__len__"}},
+                {"get_Item", new[] {"get_Item"}},
+                {"__iter__", new[] {"__iter__"}},
+                {"Equals", new[] {"Equals"}},
+                {"GetHashCode", new[] {"GetHashCode"}},
+                {"ToString", new[] {"ToString"}},
+                {"__repr__", new[] {"__repr__"}},
+                {"MemberwiseClone", new[] {"MemberwiseClone"}},
+            }, null),
+            new CachedNewTypeInfo(typeof(IronPython.NewTypes.PythonDynamicObject), new System.Collections.Generic.Dictionary<string, string[]>(), null),
+        };
+    }
 }
 namespace IronPython.NewTypes
 {
@@ -80,7 +103,7 @@ namespace IronPython.NewTypes
         /// so dynamic operations on this object follow the same rules as other script-defined
         /// types.
         /// </summary>
-        DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(Microsoft.Scripting.Ast.Expression parameter)
+        DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter)
         {
             DynamicMetaObject metaObject = UserTypeOps.GetMetaObjectHelper(this, parameter, null);
             return metaObject;
@@ -166,7 +189,7 @@ namespace IronPython.NewTypes
             ClassType = cls;
             Slots = PythonOps.InitializeUserTypeSlots(cls);
         }
-        public override object __getslice__(int start, int stop)
+        public object __getslice__(int start, int stop)
         {
             object method;
             // The method looked up is already bound to this instance, so the site is passed only
@@ -174,7 +197,7 @@ namespace IronPython.NewTypes
             // the built-in tuple slice is used.
             if (!UserTypeOps.TryGetNonInheritedMethodHelper(ClassType, this, "__getslice__", out method))
             {
-                return base.__getslice__(start, stop);
+                return base[new Slice(start, stop)];
             }
             // Start and stop are boxed through Int32ToObject so the script receives ordinary
             // Python ints.
@@ -207,7 +230,7 @@ namespace IronPython.NewTypes
         [SpecialName]
         public object BaseGetSlice(int start, int stop)
         {
-            return base.__getslice__(start, stop);
+            return base[new Slice(start, stop)];
         }
         public override int __len__()
         {
@@ -265,7 +288,7 @@ namespace IronPython.NewTypes
         {
             return base[index];
         }
-        public override object this[Microsoft.Scripting.Math.BigInteger index]
+        public override object this[System.Numerics.BigInteger index]
         {
             get
             {
@@ -278,7 +301,7 @@ namespace IronPython.NewTypes
             }
         }
         [SpecialName]
-        public object BaseGetItem(Microsoft.Scripting.Math.BigInteger index)
+        public object BaseGetItem(System.Numerics.BigInteger index)
         {
             return base[index];
         }
