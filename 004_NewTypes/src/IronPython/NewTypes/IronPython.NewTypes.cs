@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -68,7 +69,7 @@ namespace IronPython.NewTypes {
             // yet, and later calls reuse it.
             return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate(((IronPython.Runtime.Types.IPythonObject)(this)), ref this.slots);
         }
-        System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(Microsoft.Scripting.Ast.Expression parameter) {
+        System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             // The null argument is passed through unchanged; dynamic binding of this object is
             // left entirely to the runtime helper.
             System.Dynamic.DynamicMetaObject c = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(((IronPython.Runtime.Types.IPythonObject)(this)), parameter, null);
@@ -170,7 +171,7 @@ namespace IronPython.NewTypes {
                 site.Target(site, IronPython.Runtime.DefaultContext.Default, method, key, value);
             }
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>> setItemIndexedSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>> setItemIndexedSite;
         [System.Runtime.CompilerServices.SpecialName]
         public void BaseSetItemIndexed(object[] key, object value) {
             base[key] = value; 
@@ -206,7 +207,7 @@ namespace IronPython.NewTypes {
                 site.Target(site, IronPython.Runtime.DefaultContext.Default, method, key, value);
             }
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>> setItemSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>> setItemSite;
         [System.Runtime.CompilerServices.SpecialName]
         public void BaseSetItem(object key, object value) {
             base[key] = value; 
@@ -215,7 +216,7 @@ namespace IronPython.NewTypes {
         /// A script items() may return any object. When it is not a List it is converted, and an
         /// unconvertible result fails here rather than reaching the caller.
         /// </summary>
-        public override IronPython.Runtime.List items() {
+        public object items() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "items", out method)) {
@@ -226,14 +227,14 @@ namespace IronPython.NewTypes {
             }
             site = itemsSite;
             object callRes = site.Target(site, IronPython.Runtime.DefaultContext.Default, method);
-            if (!(callRes is IronPython.Runtime.List)) {
-                callRes = IronPython.Runtime.Converter.ConvertToReferenceType(callRes, typeof(IronPython.Runtime.List).TypeHandle);
+            if (!(callRes is IronPython.Runtime.PythonList)) {
+                callRes = IronPython.Runtime.Converter.ConvertToReferenceType(callRes, typeof(IronPython.Runtime.PythonList).TypeHandle);
             }
-            return ((IronPython.Runtime.List)(callRes));
+            return ((IronPython.Runtime.PythonList)(callRes));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> itemsSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> itemsSite;
         [System.Runtime.CompilerServices.SpecialName]
-        public IronPython.Runtime.List BaseItems() {
+        public object BaseItems() {
             return base.items(); 
         }
         /// <summary>
@@ -252,17 +253,17 @@ namespace IronPython.NewTypes {
             site = containsSite;
             return IronPython.Runtime.Converter.ConvertToBoolean(site.Target(site, IronPython.Runtime.DefaultContext.Default, method, key));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> containsSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> containsSite;
         [System.Runtime.CompilerServices.SpecialName]
         public bool BaseContains(object key) {
             return base.__contains__(key); 
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> getItemIndexedSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> getItemIndexedSite;
         [System.Runtime.CompilerServices.SpecialName]
         public object BaseGetItemIndexed(object[] key) {
             return base[key];
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> getItemSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> getItemSite;
         [System.Runtime.CompilerServices.SpecialName]
         public object BaseGetItem(object key) {
             return base[key];
@@ -283,7 +284,7 @@ namespace IronPython.NewTypes {
             site = lenSite;
             return IronPython.Runtime.Converter.ConvertToInt32(site.Target(site, IronPython.Runtime.DefaultContext.Default, method));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> lenSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> lenSite;
         [System.Runtime.CompilerServices.SpecialName]
         public int BaseLen() {
             return base.__len__(); 
@@ -291,7 +292,7 @@ namespace IronPython.NewTypes {
         /// <summary>
         /// Same result rule as items(): a non-List return is converted to a List before the cast.
         /// </summary>
-        public override IronPython.Runtime.List values() {
+        public object values() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "values", out method)) {
@@ -302,14 +303,14 @@ namespace IronPython.NewTypes {
             }
             site = valuesSite;
             object callRes = site.Target(site, IronPython.Runtime.DefaultContext.Default, method);
-            if (!(callRes is IronPython.Runtime.List)) {
-                callRes = IronPython.Runtime.Converter.ConvertToReferenceType(callRes, typeof(IronPython.Runtime.List).TypeHandle);
+            if (!(callRes is IronPython.Runtime.PythonList)) {
+                callRes = IronPython.Runtime.Converter.ConvertToReferenceType(callRes, typeof(IronPython.Runtime.PythonList).TypeHandle);
             }
-            return ((IronPython.Runtime.List)(callRes));
+            return ((IronPython.Runtime.PythonList)(callRes));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> valuesSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> valuesSite;
         [System.Runtime.CompilerServices.SpecialName]
-        public IronPython.Runtime.List BaseValues() {
+        public object BaseValues() {
             return base.values(); 
         }
         /// <summary>
@@ -344,7 +345,7 @@ namespace IronPython.NewTypes {
             site = iterSite;
             return site.Target(site, IronPython.Runtime.DefaultContext.Default, method);
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> iterSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> iterSite;
         [System.Runtime.CompilerServices.SpecialName]
         public object BaseIter() {
             return base.__iter__(); 
@@ -364,7 +365,7 @@ namespace IronPython.NewTypes {
             site = delItemSite;
             site.Target(site, IronPython.Runtime.DefaultContext.Default, method, key);
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> delItemSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> delItemSite;
         [System.Runtime.CompilerServices.SpecialName]
         public void BaseDelItem(object key) {
             base.__delitem__(key); 
@@ -386,12 +387,12 @@ namespace IronPython.NewTypes {
             site = delItemIndexedSite;
             site.Target(site, IronPython.Runtime.DefaultContext.Default, method, key);
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> delItemIndexedSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> delItemIndexedSite;
         [System.Runtime.CompilerServices.SpecialName]
         public void BaseDelItemIndexed(object[] key) {
             base.__delitem__(key); 
         }
-        public override IronPython.Runtime.List keys() {
+        public object keys() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "keys", out method)) {
@@ -402,14 +403,14 @@ namespace IronPython.NewTypes {
             }
             site = keysSite;
             object callRes = site.Target(site, IronPython.Runtime.DefaultContext.Default, method);
-            if (!(callRes is IronPython.Runtime.List)) {
-                callRes = IronPython.Runtime.Converter.ConvertToReferenceType(callRes, typeof(IronPython.Runtime.List).TypeHandle);
+            if (!(callRes is IronPython.Runtime.PythonList)) {
+                callRes = IronPython.Runtime.Converter.ConvertToReferenceType(callRes, typeof(IronPython.Runtime.PythonList).TypeHandle);
             }
-            return ((IronPython.Runtime.List)(callRes));
+            return ((IronPython.Runtime.PythonList)(callRes));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> keysSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> keysSite;
         [System.Runtime.CompilerServices.SpecialName]
-        public IronPython.Runtime.List BaseKeys() {
+        public object BaseKeys() {
             return base.keys(); 
         }
         /// <summary>
@@ -434,7 +435,7 @@ namespace IronPython.NewTypes {
             }
             return ((IronPython.Runtime.PythonDictionary)(callRes));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> copySite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> copySite;
         [System.Runtime.CompilerServices.SpecialName]
         public IronPython.Runtime.PythonDictionary BaseCopy(IronPython.Runtime.CodeContext context) {
             return base.copy(context); 
@@ -454,7 +455,7 @@ namespace IronPython.NewTypes {
             site = reprSite;
             return IronPython.Runtime.Converter.ConvertToString(site.Target(site, context, method));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> reprSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> reprSite;
         [System.Runtime.CompilerServices.SpecialName]
         public string BaseRepr(IronPython.Runtime.CodeContext context) {
             return base.__repr__(context); 
@@ -475,7 +476,7 @@ namespace IronPython.NewTypes {
             site = toStringSite;
             return IronPython.Runtime.Converter.ConvertToString(site.Target(site, IronPython.Runtime.DefaultContext.Default, method));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> toStringSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> toStringSite;
         [System.Runtime.CompilerServices.SpecialName]
         public string BaseToString() {
             return base.ToString(); 
@@ -496,7 +497,7 @@ namespace IronPython.NewTypes {
             site = equalsSite;
             return IronPython.Runtime.Converter.ConvertToBoolean(site.Target(site, IronPython.Runtime.DefaultContext.Default, method, obj));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
         [System.Runtime.CompilerServices.SpecialName]
         public bool BaseEquals(NewTypeDictionary obj) {
             return base.Equals(((object)(obj))); 
@@ -517,7 +518,7 @@ namespace IronPython.NewTypes {
             site = getHashCodeSite;
             return IronPython.Runtime.Converter.ConvertToInt32(site.Target(site, IronPython.Runtime.DefaultContext.Default, method));
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getHashCodeSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getHashCodeSite;
         [System.Runtime.CompilerServices.SpecialName]
         public int BaseGetHashCode() {
             return base.GetHashCode(); 
@@ -540,7 +541,7 @@ namespace IronPython.NewTypes {
             site = memberwiseCloneSite;
             return site.Target(site, IronPython.Runtime.DefaultContext.Default, method);
         }
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> memberwiseCloneSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> memberwiseCloneSite;
         [System.Runtime.CompilerServices.SpecialName]
         public object BaseMemberwiseClone() {
             return base.MemberwiseClone(); 

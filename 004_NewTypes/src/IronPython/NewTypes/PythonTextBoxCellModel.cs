@@ -2,13 +2,11 @@ namespace IronPython.NewTypes {
     using Microsoft.Scripting.Runtime;
     using Microsoft.Scripting.Utils;
     using IronPython.Runtime;
-    using IronPython.Runtime.Calls;
     using IronPython.Runtime.Operations;
     using IronPython.Runtime.Types;
     using Microsoft.Scripting;
     using Microsoft.Scripting.Ast;
     using System.Runtime.Serialization;
-    using Microsoft.Scripting.Math;
     using System.Dynamic;
     using System.Linq.Expressions;
     using System.Runtime.CompilerServices;
@@ -32,59 +30,59 @@ namespace IronPython.NewTypes {
         
         public object[] Slots;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStorage0;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStorage0;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object>> CallSiteStorage1;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>> CallSiteStorage1;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorage2;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorage2;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> CallSiteStorage3;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> CallSiteStorage3;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object>> CallSiteStorage4;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>> CallSiteStorage4;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object>> CallSiteStorage5;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>> CallSiteStorage5;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStorage6;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStorage6;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>> CallSiteStorage7;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStorage7;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragea;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragea;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorageb;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorageb;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragec;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragec;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> CallSiteStoraged;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> CallSiteStoraged;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object>> CallSiteStoragee;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>> CallSiteStoragee;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStoragef;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStoragef;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorageg;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorageg;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStorageh;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStorageh;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragei;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragei;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragej;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragej;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>> CallSiteStoragep;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStoragep;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragek;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragek;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>> CallSiteStoragel;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStoragel;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragem;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragem;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>> CallSiteStoragen;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStoragen;
         
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>> CallSiteStorageo;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStorageo;
         
         /// <summary>
         /// No base operation is supplied, so dynamic member access on this object is resolved
         /// entirely through the Python type machinery.
         /// </summary>
-        DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(Microsoft.Scripting.Ast.Expression parameter) {
+        DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             DynamicMetaObject baseOp = null;
             DynamicMetaObject ret = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(((IPythonObject)(this)), parameter, baseOp);
             return ret;
@@ -147,11 +145,11 @@ namespace IronPython.NewTypes {
         /// CLR GetHashCode override.
         /// </summary>
         int Microsoft.Scripting.IValueEquality.GetValueHashCode() {
-            return IronPython.Runtime.Operations.UserTypeOps.GetValueHashCodeHelper(this);
+            return IronPython.Runtime.Operations.PythonOps.Hash(IronPython.Runtime.DefaultContext.Default, this);
         }
         
         bool Microsoft.Scripting.IValueEquality.ValueEquals(object other) {
-            return IronPython.Runtime.Operations.UserTypeOps.ValueEqualsHelper(this, other);
+            return IronPython.Runtime.Operations.PythonOps.EqualRetBool(this, other);
         }
         
         /// <summary>
@@ -704,30 +702,30 @@ namespace IronPython.NewTypes {
         /// at the call must all match, or the call fails when it runs.
         /// </summary>
         static PythonTextBoxCellModel() {
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage0 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage1 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage2 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage3 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage4 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage5 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage6 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage7 = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragea = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageb = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragec = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoraged = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragee = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragef = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageg = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageh = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragei = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragej = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragep = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragek = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragel = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragem = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragen = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageo = CallSite<Microsoft.Scripting.Utils.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage0 = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage1 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage2 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage3 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage4 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage5 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage6 = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage7 = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragea = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageb = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragec = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoraged = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragee = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragef = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageg = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageh = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragei = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragej = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragep = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragek = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragel = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragem = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragen = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageo = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
         }
     }
 }

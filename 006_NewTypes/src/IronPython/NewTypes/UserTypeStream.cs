@@ -125,11 +125,11 @@ namespace IronPython.NewTypes {
         }
         
         int Microsoft.Scripting.IValueEquality.GetValueHashCode() {
-            return IronPython.Runtime.Operations.UserTypeOps.GetValueHashCodeHelper(this);
+            return IronPython.Runtime.Operations.PythonOps.Hash(IronPython.Runtime.DefaultContext.Default, this);
         }
         
         bool Microsoft.Scripting.IValueEquality.ValueEquals(object other) {
-            return IronPython.Runtime.Operations.UserTypeOps.ValueEqualsHelper(this, other);
+            return IronPython.Runtime.Operations.PythonOps.EqualRetBool(this, other);
         }
         
         IronPython.Runtime.WeakRefTracker IronPython.Runtime.IWeakReferenceable.GetWeakRef() {
