@@ -241,7 +241,7 @@ namespace IronPython.NewTypes {
         /// Dynamic operations on this object from script code are bound through the user-type
         /// helper rather than plain CLR member binding.
         /// </summary>
-        DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(Microsoft.Scripting.Ast.Expression parameter) {
+        DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             DynamicMetaObject res = UserTypeOps.GetMetaObjectHelper(this, parameter, null);
             return res;
         }
@@ -303,11 +303,11 @@ namespace IronPython.NewTypes {
         /// the Equals and GetHashCode overrides below.
         /// </summary>
         int IValueEquality.GetValueHashCode() {
-            return UserTypeOps.GetValueHashCodeHelper(this);
+            return PythonOps.Hash(DefaultContext.Default, this);
         }
         
         bool IValueEquality.ValueEquals(object c) {
-            return UserTypeOps.ValueEqualsHelper(this, c);
+            return PythonOps.EqualRetBool(this, c);
         }
         
         /// <summary>

@@ -45,11 +45,43 @@ namespace Syncfusion.Windows.Forms.Grid
     {
     }
 
-    public class GridCellRendererBase
+    public class GridCellButton
     {
-        public GridCellRendererBase(GridControlBase grid, GridCellModelBase cellModel)
-        {
-        }
+    }
+
+    public class GridCurrentCell
+    {
+    }
+
+    public class GridDrawCellBackgroundEventArgs : EventArgs
+    {
+    }
+
+    public class GridPrepareViewStyleInfoEventArgs : EventArgs
+    {
+    }
+
+    [Flags]
+    public enum GridFindTextOptions
+    {
+        None = 0,
+        MatchCase = 1,
+        WholeCell = 2
+    }
+
+    public enum GridScrollCurrentCellReason
+    {
+        Any,
+        Activate,
+        MoveTo
+    }
+
+    public interface IGridDropDownCellImp
+    {
+    }
+
+    public interface IGridDropDownContainer
+    {
     }
 
     public class GridCellModelBase
