@@ -7,6 +7,7 @@ using System.Collections.Generic;
 /// generated types instead of building them again. Each description pairs a CLR type with a map
 /// from member name to the method names that carry it.
 /// </summary>
+[PythonCachedTypeInfo]
 public class PythonCachedTypeConstructor {
     /// <summary>
     /// Returns a fresh array on every call, so callers may keep or change the result without

@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 
@@ -19,6 +20,28 @@ namespace Syncfusion.Windows.Forms.Grid
 
     public class GridStyleInfo
     {
+    }
+
+    /// <summary>
+    /// A print document made for a grid, shown in a print preview or sent to a printer.
+    /// </summary>
+    public class GridPrintDocument : PrintDocument
+    {
+        private GridControlBase grid;
+
+        public GridPrintDocument(GridControlBase grid) : this(grid, false)
+        {
+        }
+
+        public GridPrintDocument(GridControlBase grid, bool printPreview)
+        {
+            this.grid = grid;
+            IsPrintPreview = printPreview;
+        }
+
+        public bool IsPrintPreview { get; private set; }
+
+        public Rectangle CustomBounds { get; set; }
     }
 
     public enum GridQueryBounds

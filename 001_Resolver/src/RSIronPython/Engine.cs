@@ -16,7 +16,7 @@ namespace RSIronPython
         /// <summary>
         /// The program's cached new types, handed to the runtime so that script classes get them.
         /// </summary>
-        private static readonly string[] NewTypeAssemblies = { "003_IronPythonNewTypes", "004_NewTypes", "005_IronPythonNewTypes", "007_IronPythonNewTypes" };
+        private static readonly string[] NewTypeAssemblies = { "003_IronPythonNewTypes", "004_NewTypes", "005_IronPythonNewTypes", "006_NewTypes", "007_IronPythonNewTypes" };
 
         /// <summary>
         /// The list becomes sys.argv. Returns the SystemExit code, or 0 when the script ends; any

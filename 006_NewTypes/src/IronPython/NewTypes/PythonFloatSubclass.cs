@@ -1,5 +1,6 @@
 namespace IronPython.NewTypes {
     using System; using Microsoft.Scripting; using Microsoft.Scripting.Ast; using Microsoft.Scripting.Runtime; using System.Runtime.CompilerServices; using System.Dynamic; using System.Diagnostics; using IronPython.Runtime.Operations;
+    using System.Linq.Expressions;
     using Microsoft.Scripting.Utils;
     using System.Dynamic;
     using System.ComponentModel;
@@ -12,10 +13,10 @@ namespace IronPython.NewTypes {
         public PythonType pythonClass;
         public PythonDictionary instanceDict;
         public object[] slots;
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object>> getHashCodeSite;
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object>> toStringSite;
-        private static CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object>> memberwiseCloneSite;
+        private static CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
+        private static CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object>> getHashCodeSite;
+        private static CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object>> toStringSite;
+        private static CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object>> memberwiseCloneSite;
 
         /// <summary>
         /// May be null until SetDict or ReplaceDict supplies a dictionary.
@@ -123,11 +124,11 @@ namespace IronPython.NewTypes {
         /// Equals and GetHashCode above.
         /// </summary>
         int IValueEquality.GetValueHashCode() {
-            return UserTypeOps.GetValueHashCodeHelper(this);
+            return PythonOps.Hash(DefaultContext.Default, this);
         }
 
         bool IValueEquality.ValueEquals(object other) {
-            return UserTypeOps.ValueEqualsHelper(this, other);
+            return PythonOps.EqualRetBool(this, other);
         }
 
 
@@ -163,10 +164,10 @@ namespace IronPython.NewTypes {
         /// argument counts fixed here must match the Target calls below.
         /// </summary>
         static PythonFloatSubclass() {
-            equalsSite = CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            getHashCodeSite = CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            toStringSite = CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            memberwiseCloneSite = CallSite<Microsoft.Scripting.Utils.Func<CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            equalsSite = CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            getHashCodeSite = CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            toStringSite = CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            memberwiseCloneSite = CallSite<System.Func<CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
         }
 
         /// <summary>

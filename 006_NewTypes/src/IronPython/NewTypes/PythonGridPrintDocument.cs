@@ -12,6 +12,7 @@ using IronPython.Runtime.Types;
 
 using Microsoft.Scripting;
 using Microsoft.Scripting.Ast;
+using System.Linq.Expressions;
 using Microsoft.Scripting.Runtime;
 using Microsoft.Scripting.Utils;
 
@@ -135,11 +136,11 @@ namespace IronPython.NewTypes {
         /// __eq__ and __hash__ in place of the CLR overrides below.
         /// </summary>
         int IValueEquality.GetValueHashCode() {
-            return UserTypeOps.GetValueHashCodeHelper(this);
+            return PythonOps.Hash(DefaultContext.Default, this);
         }
 
         bool IValueEquality.ValueEquals(object other) {
-            return UserTypeOps.ValueEqualsHelper(this, other);
+            return PythonOps.EqualRetBool(this, other);
         }
 
         #endregion

@@ -69,7 +69,7 @@ namespace IronPython.NewTypes {
             return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate(this, ref this.Slots);
         }
         
-        System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(Microsoft.Scripting.Ast.Expression parameter) {
+        System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             // Null is passed as the base meta object, so dynamic operations are bound entirely by
             // the Python helper.
             System.Dynamic.DynamicMetaObject baseObject = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
@@ -688,102 +688,102 @@ namespace IronPython.NewTypes {
         /// five, and the result.
         /// </summary>
         static UserTypeStream() {
-            canReadSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            canSeekSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            canTimeoutSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            canWriteSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            lengthSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            getPositionSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            setPositionSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            getReadTimeoutSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            setReadTimeoutSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            getWriteTimeoutSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            setWriteTimeoutSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            closeSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            disposeSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            flushSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            createWaitHandleSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            beginReadSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(5));
-            endReadSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            beginWriteSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(5));
-            endWriteSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            seekSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(2));
-            setLengthSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            readSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(3));
-            readByteSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            writeSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(3));
-            writeByteSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            memberwiseCloneIdentitySite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            initializeLifetimeServiceSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            createObjRefSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            toStringSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            equalsSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
-            getHashCodeSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
-            memberwiseCloneSite = System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            canReadSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            canSeekSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            canTimeoutSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            canWriteSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            lengthSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            getPositionSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            setPositionSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            getReadTimeoutSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            setReadTimeoutSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            getWriteTimeoutSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            setWriteTimeoutSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            closeSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            disposeSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            flushSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            createWaitHandleSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            beginReadSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(5));
+            endReadSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            beginWriteSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(5));
+            endWriteSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            seekSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(2));
+            setLengthSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            readSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(3));
+            readByteSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            writeSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(3));
+            writeByteSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            memberwiseCloneIdentitySite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            initializeLifetimeServiceSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            createObjRefSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            toStringSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            equalsSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(1));
+            getHashCodeSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
+            memberwiseCloneSite = System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>>.Create(IronPython.Runtime.Operations.PythonOps.MakeSimpleCallAction(0));
         }
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canReadSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canReadSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canSeekSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canSeekSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canTimeoutSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canTimeoutSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canWriteSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> canWriteSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> lengthSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> lengthSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getPositionSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getPositionSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setPositionSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setPositionSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getReadTimeoutSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getReadTimeoutSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setReadTimeoutSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setReadTimeoutSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getWriteTimeoutSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getWriteTimeoutSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setWriteTimeoutSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setWriteTimeoutSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> closeSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> closeSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> disposeSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> disposeSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> flushSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> flushSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> createWaitHandleSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> createWaitHandleSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>> beginReadSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>> beginReadSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> endReadSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> endReadSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>> beginWriteSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object, object, object>> beginWriteSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> endWriteSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> endWriteSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>> seekSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object>> seekSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setLengthSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setLengthSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>> readSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>> readSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> readByteSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> readByteSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>> writeSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object, object, object>> writeSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> writeByteSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> writeByteSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> memberwiseCloneIdentitySite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> memberwiseCloneIdentitySite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> initializeLifetimeServiceSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> initializeLifetimeServiceSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> createObjRefSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> createObjRefSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> toStringSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> toStringSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getHashCodeSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> getHashCodeSite;
 
-        private static System.Runtime.CompilerServices.CallSite<Microsoft.Scripting.Utils.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> memberwiseCloneSite;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> memberwiseCloneSite;
     }
 }
