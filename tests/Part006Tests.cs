@@ -92,6 +92,32 @@ else:
     }
 
     [Fact]
+    public void StreamReadsScriptValuesAndFallsBackThroughRead()
+    {
+        Scripts.Run(@"
+from System.IO import Stream
+class S(Stream):
+    CanRead = property(lambda self: 1)
+    def __init__(self):
+        self.pos = 0
+    def set_Position(self, value):
+        self.pos = value
+    def Read(self, buffer, offset, count):
+        if self.pos >= 2:
+            return 0
+        buffer[offset] = 65 + self.pos
+        self.pos += 1
+        return 1
+s = S()
+streamType = clr.GetClrType(Stream)
+assert streamType.GetProperty('CanRead').GetValue(s) is True
+streamType.GetProperty('Position').SetValue(s, 1)
+assert s.pos == 1
+assert s.ReadByte() == 66 and s.ReadByte() == -1
+");
+    }
+
+    [Fact]
     public void ScriptGridPrintDocumentGetsPythonGridPrintDocument()
     {
         Scripts.Run(@"
