@@ -27,15 +27,12 @@ namespace Syncfusion.Windows.Forms.Grid
     /// </summary>
     public class GridPrintDocument : PrintDocument
     {
-        private GridControlBase grid;
-
         public GridPrintDocument(GridControlBase grid) : this(grid, false)
         {
         }
 
         public GridPrintDocument(GridControlBase grid, bool printPreview)
         {
-            this.grid = grid;
             IsPrintPreview = printPreview;
         }
 
