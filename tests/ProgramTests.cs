@@ -34,9 +34,9 @@ public class ProgramTests
     [Fact]
     public void ScriptSeesArgvAndSystemExitGivesTheCode()
     {
-        string script = "import sys\nassert sys.argv == ['ResolverOne', 'a.rsl'], sys.argv\nraise SystemExit(3)\n";
-        Assert.Equal(3, Engine.RunPythonSource(script, new ArrayList { "ResolverOne", "a.rsl" }));
-        Assert.Equal(0, Engine.RunPythonSource("x = 1", new ArrayList { "ResolverOne" }));
+        string script = "import sys\nassert sys.argv == ['program', 'a.rsl'], sys.argv\nraise SystemExit(3)\n";
+        Assert.Equal(3, Engine.RunPythonSource(script, new ArrayList { "program", "a.rsl" }));
+        Assert.Equal(0, Engine.RunPythonSource("x = 1", new ArrayList { "program" }));
     }
 
     [Fact]
@@ -50,7 +50,7 @@ public class ProgramTests
         {
             if (Path.GetFileName(file) != "Main.dll") File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
         }
-        var info = new ProcessStartInfo("mono", "ResolverOne.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true };
+        var info = new ProcessStartInfo("mono", "001_Resolver.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true };
         using (Process process = Process.Start(info))
         {
             string output = process.StandardOutput.ReadToEnd();

@@ -11,6 +11,6 @@ static class Scripts
 {
     public static void Run(string script)
     {
-        Assert.Equal(0, Engine.RunPythonSource("import clr\n" + script, new ArrayList { "ResolverOne" }));
+        Assert.Equal(0, Engine.RunPythonSource("import clr\n" + script, new ArrayList { "program" }));
     }
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace Controls
 {
     /// <summary>
-    /// The text box of the program's dialogs that takes the Enter key.
+    /// The text box that the database worksheet dialog uses for the user name and the password.
     /// </summary>
     public class EnterSensitiveTextBox : TextBox
     {

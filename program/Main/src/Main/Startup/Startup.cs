@@ -9,7 +9,7 @@ namespace Main.Startup
     {
         public void Run(object arg)
         {
-            Application.Run(new Form { Text = "ResolverOne" });
+            Application.Run(new Form());
         }
     }
 }
