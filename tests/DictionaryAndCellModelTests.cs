@@ -78,7 +78,10 @@ class M(GridTextBoxCellModel):
         return '<' + self.BaseGetText(style, value) + '>'
     def CreateRenderer(self, control):
         return 'not a renderer'
+    def OnQueryPrefferedClientSize(self, g, rowIndex, colIndex, style, queryBounds):
+        return self.BaseOnQueryPrefferedClientSize(g, rowIndex, colIndex, style, queryBounds)
 m = M(GridModel())
+assert m.CalculatePreferredCellSize(None, 0, 0, GridStyleInfo(), 0).IsEmpty
 assert clr.GetClrType(GridTextBoxCellModel).GetProperty('Description').GetValue(m) == 'from the value'
 assert m.GetFormattedText(GridStyleInfo(), 5, 0) == '<5>'
 try:

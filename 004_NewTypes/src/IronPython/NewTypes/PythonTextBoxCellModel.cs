@@ -302,7 +302,7 @@ namespace IronPython.NewTypes {
         }
         
         [SpecialName()]
-        public Size BaseOnQueryPreferredClientSize(Graphics g, int rowIndex, int colIndex, GridStyleInfo style, GridQueryBounds queryBounds) {
+        public Size BaseOnQueryPrefferedClientSize(Graphics g, int rowIndex, int colIndex, GridStyleInfo style, GridQueryBounds queryBounds) {
             return base.OnQueryPrefferedClientSize(g, rowIndex, colIndex, style, queryBounds);
         }
         
