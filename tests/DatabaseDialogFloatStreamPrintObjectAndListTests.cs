@@ -1,6 +1,6 @@
 using Xunit;
 
-public class Part006Tests
+public class DatabaseDialogFloatStreamPrintObjectAndListTests
 {
     [Fact]
     public void ScriptDatabaseDialogGetsPythonDatabaseWorksheetSetupDialog()
