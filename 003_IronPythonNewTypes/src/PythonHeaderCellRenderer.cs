@@ -242,8 +242,7 @@ namespace IronPython.NewTypes {
         /// helper rather than plain CLR member binding.
         /// </summary>
         DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
-            DynamicMetaObject res = UserTypeOps.GetMetaObjectHelper(this, parameter, null);
-            return res;
+            return UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
         
         /// <summary>
@@ -2104,7 +2103,7 @@ namespace IronPython.NewTypes {
         public Object MemberwiseClone () {
             Object func;
             if (UserTypeOps.TryGetNonInheritedMethodHelper(ClassType, this, "MemberwiseClone", out func)) {
-                return ((object)(memberwiseCloneSite.Target(memberwiseCloneSite, DefaultContext.Default, func)));
+                return memberwiseCloneSite.Target(memberwiseCloneSite, DefaultContext.Default, func);
             }
             return base.MemberwiseClone();
         }

@@ -105,8 +105,7 @@ namespace IronPython.NewTypes
         /// </summary>
         DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter)
         {
-            DynamicMetaObject metaObject = UserTypeOps.GetMetaObjectHelper(this, parameter, null);
-            return metaObject;
+            return UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
         AttributeCollection ICustomTypeDescriptor.GetAttributes()
         {

@@ -73,11 +73,11 @@ namespace IronPython.NewTypes {
         }
 
         object[] IronPython.Runtime.Types.IPythonObject.GetSlotsCreate() {
-            return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate((IronPython.Runtime.Types.IPythonObject)this, ref Slots);
+            return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate(this, ref Slots);
         }
 
         System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
-            return IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper((IronPython.Runtime.Types.IPythonObject)this, parameter, null);
+            return IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
 
         System.ComponentModel.AttributeCollection System.ComponentModel.ICustomTypeDescriptor.GetAttributes() {
@@ -137,15 +137,15 @@ namespace IronPython.NewTypes {
         }
 
         IronPython.Runtime.WeakRefTracker IronPython.Runtime.IWeakReferenceable.GetWeakRef() {
-            return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper((IronPython.Runtime.Types.IPythonObject)this);
+            return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper(this);
         }
 
         bool IronPython.Runtime.IWeakReferenceable.SetWeakRef(IronPython.Runtime.WeakRefTracker value) {
-            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper((IronPython.Runtime.Types.IPythonObject)this, value);
+            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper(this, value);
         }
 
         void IronPython.Runtime.IWeakReferenceable.SetFinalizer(IronPython.Runtime.WeakRefTracker value) {
-            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper((IronPython.Runtime.Types.IPythonObject)this, value);
+            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper(this, value);
         }
     }
 }

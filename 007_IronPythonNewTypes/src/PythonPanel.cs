@@ -9,7 +9,7 @@ namespace IronPython.NewTypes {
             // The lookup only finds members defined on script classes, so a replacement is never
             // mistaken for the inherited .NET method, which would otherwise recurse into this
             // override.
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "UpdateStyles", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "UpdateStyles", out func)) {
                 base.UpdateStyles();
                 return;
             }
@@ -31,9 +31,9 @@ namespace IronPython.NewTypes {
         protected override bool CanEnableIme {
             get {
                 object obj;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper((IronPython.Runtime.Types.IPythonObject)this, "CanEnableIme", out obj)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper(this, "CanEnableIme", out obj)) {
                     object func;
-                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "get_CanEnableIme", out func)) {
+                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_CanEnableIme", out func)) {
                         return base.CanEnableIme;
                     }
                     else {
@@ -46,7 +46,7 @@ namespace IronPython.NewTypes {
                 else {
                     // A script value is read through the property helper so descriptors defined by
                     // the script are honoured.
-                    return IronPython.Runtime.Converter.ConvertToBoolean(IronPython.Runtime.Operations.UserTypeOps.GetPropertyHelper(obj, (object)this, "CanEnableIme"));
+                    return IronPython.Runtime.Converter.ConvertToBoolean(IronPython.Runtime.Operations.UserTypeOps.GetPropertyHelper(obj, this, "CanEnableIme"));
                 }
             }
         }
@@ -62,9 +62,9 @@ namespace IronPython.NewTypes {
         protected override System.Windows.Forms.ImeMode DefaultImeMode {
             get {
                 object obj;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper((IronPython.Runtime.Types.IPythonObject)this, "DefaultImeMode", out obj)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper(this, "DefaultImeMode", out obj)) {
                     object func;
-                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "get_DefaultImeMode", out func)) {
+                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_DefaultImeMode", out func)) {
                         return base.DefaultImeMode;
                     }
                     else {
@@ -79,7 +79,7 @@ namespace IronPython.NewTypes {
                     }
                 }
                 else {
-                    object value = IronPython.Runtime.Operations.UserTypeOps.GetPropertyHelper(obj, (object)this, "DefaultImeMode");
+                    object value = IronPython.Runtime.Operations.UserTypeOps.GetPropertyHelper(obj, this, "DefaultImeMode");
                     if (!(value is System.Windows.Forms.ImeMode)) {
                         value = IronPython.Runtime.Converter.ConvertToValueType(value, typeof(System.Windows.Forms.ImeMode).TypeHandle);
                     }
@@ -111,9 +111,9 @@ namespace IronPython.NewTypes {
         protected override System.Windows.Forms.ImeMode ImeModeBase {
             get {
                 object obj;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper((IronPython.Runtime.Types.IPythonObject)this, "ImeModeBase", out obj)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper(this, "ImeModeBase", out obj)) {
                     object func;
-                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "get_ImeModeBase", out func)) {
+                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_ImeModeBase", out func)) {
                         return base.ImeModeBase;
                     }
                     else {
@@ -125,7 +125,7 @@ namespace IronPython.NewTypes {
                     }
                 }
                 else {
-                    object value = IronPython.Runtime.Operations.UserTypeOps.GetPropertyHelper(obj, (object)this, "ImeModeBase");
+                    object value = IronPython.Runtime.Operations.UserTypeOps.GetPropertyHelper(obj, this, "ImeModeBase");
                     if (!(value is System.Windows.Forms.ImeMode)) {
                         value = IronPython.Runtime.Converter.ConvertToValueType(value, typeof(System.Windows.Forms.ImeMode).TypeHandle);
                     }
@@ -134,9 +134,9 @@ namespace IronPython.NewTypes {
             }
             set {
                 object obj;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper((IronPython.Runtime.Types.IPythonObject)this, "ImeModeBase", out obj)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedValueHelper(this, "ImeModeBase", out obj)) {
                     object func;
-                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "set_ImeModeBase", out func)) {
+                    if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "set_ImeModeBase", out func)) {
                         base.ImeModeBase = value;
                     }
                     else {
@@ -146,7 +146,7 @@ namespace IronPython.NewTypes {
                     }
                 }
                 else {
-                    IronPython.Runtime.Operations.UserTypeOps.SetPropertyHelper(obj, (object)this, value, "ImeModeBase");
+                    IronPython.Runtime.Operations.UserTypeOps.SetPropertyHelper(obj, this, value, "ImeModeBase");
                 }
             }
         }
@@ -172,7 +172,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         protected override void OnImeModeChanged(System.EventArgs e) {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "OnImeModeChanged", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnImeModeChanged", out func)) {
                 base.OnImeModeChanged(e);
                 return;
             }
@@ -202,7 +202,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         protected override object GetService(System.Type service) {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "GetService", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetService", out func)) {
                 return base.GetService(service);
             }
             return BinaryCallSite217.Target(BinaryCallSite217, IronPython.Runtime.DefaultContext.Default, func, service);
@@ -224,10 +224,10 @@ namespace IronPython.NewTypes {
         /// </summary>
         public System.MarshalByRefObject MemberwiseClone(bool cloneIdentity) {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "MemberwiseClone", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "MemberwiseClone", out func)) {
                 return base.MemberwiseClone(cloneIdentity);
             }
-            object value = BinaryCallSite218.Target(BinaryCallSite218, IronPython.Runtime.DefaultContext.Default, func, cloneIdentity ? (object)Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.True : (object)Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.False);
+            object value = BinaryCallSite218.Target(BinaryCallSite218, IronPython.Runtime.DefaultContext.Default, func, cloneIdentity ? Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.True : Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.False);
             // Results that are not already a MarshalByRefObject are converted as a reference type
             // before the cast.
             if (!(value is System.MarshalByRefObject)) {
@@ -242,7 +242,7 @@ namespace IronPython.NewTypes {
 
         public override object InitializeLifetimeService() {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "InitializeLifetimeService", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InitializeLifetimeService", out func)) {
                 return base.InitializeLifetimeService();
             }
             return UnaryCallSite219.Target(UnaryCallSite219, IronPython.Runtime.DefaultContext.Default, func);
@@ -254,7 +254,7 @@ namespace IronPython.NewTypes {
 
         public override System.Runtime.Remoting.ObjRef CreateObjRef(System.Type requestedType) {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "CreateObjRef", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "CreateObjRef", out func)) {
                 return base.CreateObjRef(requestedType);
             }
             object value = BinaryCallSite220.Target(BinaryCallSite220, IronPython.Runtime.DefaultContext.Default, func, requestedType);
@@ -274,7 +274,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         public override bool Equals(object obj) {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "Equals", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "Equals", out func)) {
                 return base.Equals(obj);
             }
             // The script result is converted to bool, so any truthy or falsy conversion the
@@ -292,7 +292,7 @@ namespace IronPython.NewTypes {
 
         public override int GetHashCode() {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "GetHashCode", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetHashCode", out func)) {
                 return base.GetHashCode();
             }
             // A script hash is converted to int; a value out of int range fails in the converter.
@@ -309,7 +309,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         public object MemberwiseClone() {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, (object)this, "MemberwiseClone", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "MemberwiseClone", out func)) {
                 return base.MemberwiseClone();
             }
             return UnaryCallSite223.Target(UnaryCallSite223, IronPython.Runtime.DefaultContext.Default, func);

@@ -63,13 +63,12 @@ namespace IronPython.NewTypes {
         object[] IronPython.Runtime.Types.IPythonObject.GetSlotsCreate() {
             // Passed by reference so the helper can create and store the slot array if it is
             // missing.
-            return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate((IronPython.Runtime.Types.IPythonObject)this, ref Slots);
+            return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate(this, ref Slots);
         }
 
         System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             // The null final argument means no extra restriction is added to the meta-object.
-            System.Dynamic.DynamicMetaObject value = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper((IronPython.Runtime.Types.IPythonObject)this, parameter, null);
-            return value;
+            return IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
 
         /// <summary>
@@ -125,15 +124,15 @@ namespace IronPython.NewTypes {
         }
 
         IronPython.Runtime.WeakRefTracker IronPython.Runtime.IWeakReferenceable.GetWeakRef() {
-            return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper((IronPython.Runtime.Types.IPythonObject)this);
+            return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper(this);
         }
 
         bool IronPython.Runtime.IWeakReferenceable.SetWeakRef(IronPython.Runtime.WeakRefTracker value) {
-            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper((IronPython.Runtime.Types.IPythonObject)this, value);
+            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper(this, value);
         }
 
         void IronPython.Runtime.IWeakReferenceable.SetFinalizer(IronPython.Runtime.WeakRefTracker value) {
-            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper((IronPython.Runtime.Types.IPythonObject)this, value);
+            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper(this, value);
         }
 
         /// <summary>
@@ -149,7 +148,7 @@ namespace IronPython.NewTypes {
             object func;
             // Lookup goes through UserType, so replacing the type with SetPythonType changes which
             // __repr__ runs.
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, (object)this, "__repr__", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, this, "__repr__", out func)) {
                 return base.__repr__(context);
             }
             // Unlike the other overrides, the caller's context is used here instead of the default
@@ -186,7 +185,7 @@ namespace IronPython.NewTypes {
 
         public override string ToString() {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, (object)this, "ToString", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, this, "ToString", out func)) {
                 return base.ToString();
             }
             return IronPython.Runtime.Converter.ConvertToString(ToStringSite.Target(ToStringSite, IronPython.Runtime.DefaultContext.Default, func));
@@ -202,7 +201,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         public override bool Equals(object obj) {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, (object)this, "Equals", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, this, "Equals", out func)) {
                 return base.Equals(obj);
             }
             return IronPython.Runtime.Converter.ConvertToBoolean(EqualsSite.Target(EqualsSite, IronPython.Runtime.DefaultContext.Default, func, obj));
@@ -217,7 +216,7 @@ namespace IronPython.NewTypes {
 
         public override int GetHashCode() {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, (object)this, "GetHashCode", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, this, "GetHashCode", out func)) {
                 return base.GetHashCode();
             }
             // The script hash goes through the int converter; a value outside the int range fails
@@ -235,7 +234,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         public object MemberwiseClone() {
             object func;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, (object)this, "MemberwiseClone", out func)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(UserType, this, "MemberwiseClone", out func)) {
                 return base.MemberwiseClone();
             }
             return MemberwiseCloneSite.Target(MemberwiseCloneSite, IronPython.Runtime.DefaultContext.Default, func);

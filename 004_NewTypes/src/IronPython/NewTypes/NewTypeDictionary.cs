@@ -67,62 +67,61 @@ namespace IronPython.NewTypes {
         object[] IronPython.Runtime.Types.IPythonObject.GetSlotsCreate() {
             // Passed by ref so the helper can create and store the slot array when it is not there
             // yet, and later calls reuse it.
-            return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate(((IronPython.Runtime.Types.IPythonObject)(this)), ref this.slots);
+            return IronPython.Runtime.Operations.UserTypeOps.GetSlotsCreate(this, ref this.slots);
         }
         System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             // The null argument is passed through unchanged; dynamic binding of this object is
             // left entirely to the runtime helper.
-            System.Dynamic.DynamicMetaObject c = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(((IronPython.Runtime.Types.IPythonObject)(this)), parameter, null);
-            return c;
+            return IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
         System.ComponentModel.AttributeCollection System.ComponentModel.ICustomTypeDescriptor.GetAttributes() {
             // All ICustomTypeDescriptor members hand this instance to the runtime helpers, so
             // designers and grids see the script class's members and not only the CLR ones.
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetAttributes(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetAttributes(this);
         }
         string System.ComponentModel.ICustomTypeDescriptor.GetClassName() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetClassName(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetClassName(this);
         }
         string System.ComponentModel.ICustomTypeDescriptor.GetComponentName() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetComponentName(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetComponentName(this);
         }
         System.ComponentModel.TypeConverter System.ComponentModel.ICustomTypeDescriptor.GetConverter() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetConverter(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetConverter(this);
         }
         System.ComponentModel.EventDescriptor System.ComponentModel.ICustomTypeDescriptor.GetDefaultEvent() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetDefaultEvent(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetDefaultEvent(this);
         }
         System.ComponentModel.PropertyDescriptor System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetDefaultProperty(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetDefaultProperty(this);
         }
         object System.ComponentModel.ICustomTypeDescriptor.GetEditor(System.Type c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEditor(((object)(this)), c);
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEditor(this, c);
         }
         System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this);
         }
         System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents(System.Attribute[] c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(((object)(this)), c);
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this, c);
         }
         System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties(System.Attribute[] c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(((object)(this)), c);
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this, c);
         }
         object System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner(System.ComponentModel.PropertyDescriptor c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetPropertyOwner(((object)(this)), c);
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetPropertyOwner(this, c);
         }
         System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties() {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(((object)(this)));
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this);
         }
         IronPython.Runtime.WeakRefTracker IronPython.Runtime.IWeakReferenceable.GetWeakRef() {
             // Weak-reference support is stored through the IPythonObject view, so it follows the
             // script object model rather than a field of this class.
-            return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper(((IronPython.Runtime.Types.IPythonObject)(this)));
+            return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper(this);
         }
         bool IronPython.Runtime.IWeakReferenceable.SetWeakRef(IronPython.Runtime.WeakRefTracker c) {
-            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper(((IronPython.Runtime.Types.IPythonObject)(this)), c);
+            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper(this, c);
         }
         void IronPython.Runtime.IWeakReferenceable.SetFinalizer(IronPython.Runtime.WeakRefTracker c) {
-            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper(((IronPython.Runtime.Types.IPythonObject)(this)), c);
+            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper(this, c);
         }
         /// <summary>
         /// cls decides which overrides are found and which slots are created; it is stored before
@@ -142,7 +141,7 @@ namespace IronPython.NewTypes {
                 System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object>> site;
                 // Only a method redefined on the script class counts; when none is found the base
                 // lookup runs, including its behaviour for missing keys.
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__getitem__", out method)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__getitem__", out method)) {
                     return base[key];
                 }
                 // Call sites are static and created lazily on first use. All instances share them,
@@ -158,7 +157,7 @@ namespace IronPython.NewTypes {
             set {
                 object method;
                 System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object, object>> site;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__setitem__", out method)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__setitem__", out method)) {
                     // The fallback stores the entry and must return at once, or the value would be
                     // written a second time.
                     base[key] = value; 
@@ -184,7 +183,7 @@ namespace IronPython.NewTypes {
             get {
                 object method;
                 System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object>> site;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__getitem__", out method)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__getitem__", out method)) {
                     return base[key];
                 }
                 if (getItemSite == null) {
@@ -196,7 +195,7 @@ namespace IronPython.NewTypes {
             set {
                 object method;
                 System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object, object>> site;
-                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__setitem__", out method)) {
+                if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__setitem__", out method)) {
                     base[key] = value; 
                     return;
                 }
@@ -219,7 +218,7 @@ namespace IronPython.NewTypes {
         public object items() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "items", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "items", out method)) {
                 return base.items();
             }
             if (itemsSite == null) {
@@ -244,7 +243,7 @@ namespace IronPython.NewTypes {
         public override bool __contains__(object key) {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__contains__", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__contains__", out method)) {
                 return base.__contains__(key);
             }
             if (containsSite == null) {
@@ -275,7 +274,7 @@ namespace IronPython.NewTypes {
         public override int __len__() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__len__", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__len__", out method)) {
                 return base.__len__();
             }
             if (lenSite == null) {
@@ -295,7 +294,7 @@ namespace IronPython.NewTypes {
         public object values() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "values", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "values", out method)) {
                 return base.values();
             }
             if (valuesSite == null) {
@@ -336,7 +335,7 @@ namespace IronPython.NewTypes {
         public override object __iter__() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__iter__", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__iter__", out method)) {
                 return base.__iter__();
             }
             if (iterSite == null) {
@@ -353,7 +352,7 @@ namespace IronPython.NewTypes {
         public override void __delitem__(object key) {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__delitem__", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__delitem__", out method)) {
                 // Base deletion runs only when no __delitem__ is redefined; the early return
                 // prevents a second deletion attempt.
                 base.__delitem__(key); 
@@ -377,7 +376,7 @@ namespace IronPython.NewTypes {
         public override void __delitem__(object[] key) {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__delitem__", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__delitem__", out method)) {
                 base.__delitem__(key); 
                 return;
             }
@@ -395,7 +394,7 @@ namespace IronPython.NewTypes {
         public object keys() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "keys", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "keys", out method)) {
                 return base.keys();
             }
             if (keysSite == null) {
@@ -420,7 +419,7 @@ namespace IronPython.NewTypes {
         public override IronPython.Runtime.PythonDictionary copy(IronPython.Runtime.CodeContext context) {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "copy", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "copy", out method)) {
                 return base.copy(context);
             }
             if (copySite == null) {
@@ -446,7 +445,7 @@ namespace IronPython.NewTypes {
         public override string __repr__(IronPython.Runtime.CodeContext context) {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "__repr__", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "__repr__", out method)) {
                 return base.__repr__(context);
             }
             if (reprSite == null) {
@@ -467,7 +466,7 @@ namespace IronPython.NewTypes {
         public override string ToString() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "ToString", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "ToString", out method)) {
                 return base.ToString();
             }
             if (toStringSite == null) {
@@ -488,7 +487,7 @@ namespace IronPython.NewTypes {
         public override bool Equals(object obj) {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "Equals", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "Equals", out method)) {
                 return base.Equals(obj);
             }
             if (equalsSite == null) {
@@ -500,7 +499,7 @@ namespace IronPython.NewTypes {
         private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> equalsSite;
         [System.Runtime.CompilerServices.SpecialName]
         public bool BaseEquals(NewTypeDictionary obj) {
-            return base.Equals(((object)(obj))); 
+            return base.Equals(obj); 
         }
         /// <summary>
         /// An overridden GetHashCode result is converted to Int32. It should agree with Equals for
@@ -509,7 +508,7 @@ namespace IronPython.NewTypes {
         public override int GetHashCode() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "GetHashCode", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "GetHashCode", out method)) {
                 return base.GetHashCode();
             }
             if (getHashCodeSite == null) {
@@ -530,7 +529,7 @@ namespace IronPython.NewTypes {
         public object MemberwiseClone() {
             object method;
             System.Runtime.CompilerServices.CallSite<Func<System.Runtime.CompilerServices.CallSite, CodeContext, object, object>> site;
-            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, ((object)(this)), "MemberwiseClone", out method)) {
+            if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.pythonType, this, "MemberwiseClone", out method)) {
                 // The fallback is a shallow CLR clone. Fields, including instanceDict and slots,
                 // are copied as references.
                 return base.MemberwiseClone();

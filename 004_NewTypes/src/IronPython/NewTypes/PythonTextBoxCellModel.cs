@@ -83,9 +83,7 @@ namespace IronPython.NewTypes {
         /// entirely through the Python type machinery.
         /// </summary>
         DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
-            DynamicMetaObject baseOp = null;
-            DynamicMetaObject ret = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(((IPythonObject)(this)), parameter, baseOp);
-            return ret;
+            return IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
         
         /// <summary>
@@ -659,7 +657,7 @@ namespace IronPython.NewTypes {
         
         [SpecialName()]
         public bool BaseEquals(PythonTextBoxCellModel obj) {
-            return base.Equals(((object)(obj)));
+            return base.Equals(obj);
         }
         
         public override int GetHashCode() {

@@ -418,7 +418,7 @@ namespace IronPython.NewTypes {
         /// </summary>
         [SpecialName]
         public bool InvokeBaseEqualsTyped(PythonDatabaseWorksheetSetupDialog/*!*/ obj) {
-            return base.Equals((object)obj);
+            return base.Equals(obj);
         }
         /// <summary>
         /// A script GetHashCode result must be convertible to Int32; a Python long outside the

@@ -66,8 +66,7 @@ namespace IronPython.NewTypes {
         }
 
         DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(Expression parameter) {
-            DynamicMetaObject res = UserTypeOps.GetMetaObjectHelper(this, parameter, null);
-            return res;
+            return UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
 
         AttributeCollection ICustomTypeDescriptor.GetAttributes() {

@@ -69,8 +69,7 @@ namespace IronPython.NewTypes {
         DynamicMetaObject IDynamicMetaObjectProvider.GetMetaObject(Expression parameter) {
             // The null argument means no extra restrictions are attached. Member lookup from
             // script code is resolved entirely by the user-type helper.
-            DynamicMetaObject res = UserTypeOps.GetMetaObjectHelper(this, parameter, null);
-            return res;
+            return UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
 
         #region ICustomTypeDescriptor Members

@@ -72,8 +72,7 @@ namespace IronPython.NewTypes {
         System.Dynamic.DynamicMetaObject System.Dynamic.IDynamicMetaObjectProvider.GetMetaObject(System.Linq.Expressions.Expression parameter) {
             // Null is passed as the base meta object, so dynamic operations are bound entirely by
             // the Python helper.
-            System.Dynamic.DynamicMetaObject baseObject = IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
-            return baseObject;
+            return IronPython.Runtime.Operations.UserTypeOps.GetMetaObjectHelper(this, parameter, null);
         }
         
         System.ComponentModel.AttributeCollection System.ComponentModel.ICustomTypeDescriptor.GetAttributes() {
