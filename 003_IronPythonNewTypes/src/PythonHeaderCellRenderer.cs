@@ -273,24 +273,24 @@ namespace IronPython.NewTypes {
             return CustomTypeDescHelpers.GetDefaultProperty(this);
         }
         
-        object ICustomTypeDescriptor.GetEditor(Type c) {
-            return CustomTypeDescHelpers.GetEditor(this, c);
+        object ICustomTypeDescriptor.GetEditor(Type editorBaseType) {
+            return CustomTypeDescHelpers.GetEditor(this, editorBaseType);
         }
         
         EventDescriptorCollection ICustomTypeDescriptor.GetEvents() {
             return CustomTypeDescHelpers.GetEvents(this);
         }
         
-        EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] c) {
-            return CustomTypeDescHelpers.GetEvents(this, c);
+        EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] attributes) {
+            return CustomTypeDescHelpers.GetEvents(this, attributes);
         }
         
-        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties(Attribute[] c) {
-            return CustomTypeDescHelpers.GetProperties(this, c);
+        PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties(Attribute[] attributes) {
+            return CustomTypeDescHelpers.GetProperties(this, attributes);
         }
         
-        object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor c) {
-            return CustomTypeDescHelpers.GetPropertyOwner(this, c);
+        object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor property) {
+            return CustomTypeDescHelpers.GetPropertyOwner(this, property);
         }
         
         PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties() {
@@ -305,8 +305,8 @@ namespace IronPython.NewTypes {
             return PythonOps.Hash(DefaultContext.Default, this);
         }
         
-        bool IValueEquality.ValueEquals(object c) {
-            return PythonOps.EqualRetBool(this, c);
+        bool IValueEquality.ValueEquals(object other) {
+            return PythonOps.EqualRetBool(this, other);
         }
         
         /// <summary>
@@ -317,12 +317,12 @@ namespace IronPython.NewTypes {
             return UserTypeOps.GetWeakRefHelper(this);
         }
         
-        bool IWeakReferenceable.SetWeakRef(WeakRefTracker c) {
-            return UserTypeOps.SetWeakRefHelper(this, c);
+        bool IWeakReferenceable.SetWeakRef(WeakRefTracker value) {
+            return UserTypeOps.SetWeakRefHelper(this, value);
         }
         
-        void IWeakReferenceable.SetFinalizer(WeakRefTracker c) {
-            UserTypeOps.SetFinalizerHelper(this, c);
+        void IWeakReferenceable.SetFinalizer(WeakRefTracker value) {
+            UserTypeOps.SetFinalizerHelper(this, value);
         }
         /// <summary>
         /// C# runs the base constructor before this body, so ClassType and UserSlots are still null

@@ -184,24 +184,24 @@ namespace IronPython.NewTypes {
             return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetDefaultProperty(this);
         }
 
-        object System.ComponentModel.ICustomTypeDescriptor.GetEditor(System.Type c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEditor(this, c);
+        object System.ComponentModel.ICustomTypeDescriptor.GetEditor(System.Type editorBaseType) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEditor(this, editorBaseType);
         }
 
         System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents() {
             return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this);
         }
 
-        System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents(System.Attribute[] c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this, c);
+        System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents(System.Attribute[] attributes) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this, attributes);
         }
 
-        System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties(System.Attribute[] c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this, c);
+        System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties(System.Attribute[] attributes) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this, attributes);
         }
 
-        object System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner(System.ComponentModel.PropertyDescriptor c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetPropertyOwner(this, c);
+        object System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner(System.ComponentModel.PropertyDescriptor property) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetPropertyOwner(this, property);
         }
 
         System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties() {

@@ -94,20 +94,20 @@ namespace IronPython.NewTypes {
         System.ComponentModel.PropertyDescriptor System.ComponentModel.ICustomTypeDescriptor.GetDefaultProperty() {
             return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetDefaultProperty(this);
         }
-        object System.ComponentModel.ICustomTypeDescriptor.GetEditor(System.Type c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEditor(this, c);
+        object System.ComponentModel.ICustomTypeDescriptor.GetEditor(System.Type editorBaseType) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEditor(this, editorBaseType);
         }
         System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents() {
             return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this);
         }
-        System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents(System.Attribute[] c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this, c);
+        System.ComponentModel.EventDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetEvents(System.Attribute[] attributes) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetEvents(this, attributes);
         }
-        System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties(System.Attribute[] c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this, c);
+        System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties(System.Attribute[] attributes) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this, attributes);
         }
-        object System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner(System.ComponentModel.PropertyDescriptor c) {
-            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetPropertyOwner(this, c);
+        object System.ComponentModel.ICustomTypeDescriptor.GetPropertyOwner(System.ComponentModel.PropertyDescriptor property) {
+            return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetPropertyOwner(this, property);
         }
         System.ComponentModel.PropertyDescriptorCollection System.ComponentModel.ICustomTypeDescriptor.GetProperties() {
             return IronPython.Runtime.Operations.CustomTypeDescHelpers.GetProperties(this);
@@ -117,11 +117,11 @@ namespace IronPython.NewTypes {
             // script object model rather than a field of this class.
             return IronPython.Runtime.Operations.UserTypeOps.GetWeakRefHelper(this);
         }
-        bool IronPython.Runtime.IWeakReferenceable.SetWeakRef(IronPython.Runtime.WeakRefTracker c) {
-            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper(this, c);
+        bool IronPython.Runtime.IWeakReferenceable.SetWeakRef(IronPython.Runtime.WeakRefTracker value) {
+            return IronPython.Runtime.Operations.UserTypeOps.SetWeakRefHelper(this, value);
         }
-        void IronPython.Runtime.IWeakReferenceable.SetFinalizer(IronPython.Runtime.WeakRefTracker c) {
-            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper(this, c);
+        void IronPython.Runtime.IWeakReferenceable.SetFinalizer(IronPython.Runtime.WeakRefTracker value) {
+            IronPython.Runtime.Operations.UserTypeOps.SetFinalizerHelper(this, value);
         }
         /// <summary>
         /// cls decides which overrides are found and which slots are created; it is stored before
