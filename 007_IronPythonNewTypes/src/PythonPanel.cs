@@ -325,31 +325,31 @@ namespace IronPython.NewTypes {
         /// </summary>
         public static int ScrollStateAutoScrolling {
             get {
-                return 0x1;
+                return System.Windows.Forms.ScrollableControl.ScrollStateAutoScrolling;
             }
         }
 
         public static int ScrollStateHScrollVisible {
             get {
-                return 0x2;
+                return System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible;
             }
         }
 
         public static int ScrollStateVScrollVisible {
             get {
-                return 0x4;
+                return System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible;
             }
         }
 
         public static int ScrollStateUserHasScrolled {
             get {
-                return 0x8;
+                return System.Windows.Forms.ScrollableControl.ScrollStateUserHasScrolled;
             }
         }
 
         public static int ScrollStateFullDrag {
             get {
-                return 0x10;
+                return System.Windows.Forms.ScrollableControl.ScrollStateFullDrag;
             }
         }
 

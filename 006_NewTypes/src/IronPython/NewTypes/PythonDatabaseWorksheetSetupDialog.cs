@@ -643,27 +643,27 @@ namespace IronPython.NewTypes {
         /// </summary>
         public static int ScrollStateAutoScrolling {
             get {
-                return 1;
+                return System.Windows.Forms.ScrollableControl.ScrollStateAutoScrolling;
             }
         }
         public static int ScrollStateHScrollVisible {
             get {
-                return 2;
+                return System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible;
             }
         }
         public static int ScrollStateVScrollVisible {
             get {
-                return 4;
+                return System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible;
             }
         }
         public static int ScrollStateUserHasScrolled {
             get {
-                return 8;
+                return System.Windows.Forms.ScrollableControl.ScrollStateUserHasScrolled;
             }
         }
         public static int ScrollStateFullDrag {
             get {
-                return 16;
+                return System.Windows.Forms.ScrollableControl.ScrollStateFullDrag;
             }
         }
     }
