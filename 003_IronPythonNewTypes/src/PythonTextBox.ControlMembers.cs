@@ -16,7 +16,7 @@ namespace IronPython.NewTypes {
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetScaledBounds", out func)) {
                 // The script receives the original bounds, factor and specified flags unchanged
                 // and must return the scaled rectangle the layout engine will apply.
-                object ret = DynamicSite109FourArg.Target(DynamicSite109FourArg, IronPython.Runtime.DefaultContext.Default, func, bounds, factor, specified);
+                object ret = getScaledBoundsSite.Target(getScaledBoundsSite, IronPython.Runtime.DefaultContext.Default, func, bounds, factor, specified);
                 // A script may return any object. A value already of type Rectangle is used as is;
                 // anything else is converted, and a value that cannot become a Rectangle makes the
                 // conversion fail instead of yielding an empty rectangle.
@@ -50,7 +50,7 @@ namespace IronPython.NewTypes {
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetStyle", out func)) {
                 // Any script result is coerced to bool by Python truth rules, so a script
                 // returning None or 0 reports the style as not set.
-                return IronPython.Runtime.Converter.ConvertToBoolean(DynamicSite110TwoArg.Target(DynamicSite110TwoArg, IronPython.Runtime.DefaultContext.Default, func, flag));
+                return IronPython.Runtime.Converter.ConvertToBoolean(getStyleSite.Target(getStyleSite, IronPython.Runtime.DefaultContext.Default, func, flag));
             }
             return base.GetStyle(flag);
         }
@@ -69,7 +69,7 @@ namespace IronPython.NewTypes {
         protected override void InitLayout() {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InitLayout", out func)) {
-                DynamicSite111OneArg.Target(DynamicSite111OneArg, IronPython.Runtime.DefaultContext.Default, func);
+                initLayoutSite.Target(initLayoutSite, IronPython.Runtime.DefaultContext.Default, func);
                 return;
             }
             base.InitLayout();
@@ -92,7 +92,7 @@ namespace IronPython.NewTypes {
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InvokePaint", out func)) {
                 // The script gets the target control and paint arguments; the return value is
                 // discarded.
-                DynamicSite112ThreeArg.Target(DynamicSite112ThreeArg, IronPython.Runtime.DefaultContext.Default, func, c, e);
+                invokePaintSite.Target(invokePaintSite, IronPython.Runtime.DefaultContext.Default, func, c, e);
                 return;
             }
             base.InvokePaint(c, e);
@@ -112,7 +112,7 @@ namespace IronPython.NewTypes {
         public void InvokePaintBackground(System.Windows.Forms.Control c, System.Windows.Forms.PaintEventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InvokePaintBackground", out func)) {
-                DynamicSite113ThreeArg.Target(DynamicSite113ThreeArg, IronPython.Runtime.DefaultContext.Default, func, c, e);
+                invokePaintBackgroundSite.Target(invokePaintBackgroundSite, IronPython.Runtime.DefaultContext.Default, func, c, e);
                 return;
             }
             base.InvokePaintBackground(c, e);
@@ -134,7 +134,7 @@ namespace IronPython.NewTypes {
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "IsInputChar", out func)) {
                 // The char is passed as a .NET char; the result is coerced by Python truth rules,
                 // so None means false.
-                return IronPython.Runtime.Converter.ConvertToBoolean(DynamicSite114TwoArg.Target(DynamicSite114TwoArg, IronPython.Runtime.DefaultContext.Default, func, charCode));
+                return IronPython.Runtime.Converter.ConvertToBoolean(isInputCharSite.Target(isInputCharSite, IronPython.Runtime.DefaultContext.Default, func, charCode));
             }
             return base.IsInputChar(charCode);
         }
@@ -154,7 +154,7 @@ namespace IronPython.NewTypes {
         protected override void NotifyInvalidate(System.Drawing.Rectangle invalidatedArea) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "NotifyInvalidate", out func)) {
-                DynamicSite115TwoArg.Target(DynamicSite115TwoArg, IronPython.Runtime.DefaultContext.Default, func, invalidatedArea);
+                notifyInvalidateSite.Target(notifyInvalidateSite, IronPython.Runtime.DefaultContext.Default, func, invalidatedArea);
                 return;
             }
             base.NotifyInvalidate(invalidatedArea);
@@ -171,7 +171,7 @@ namespace IronPython.NewTypes {
         public void InvokeOnClick(System.Windows.Forms.Control toInvoke, System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InvokeOnClick", out func)) {
-                DynamicSite116ThreeArg.Target(DynamicSite116ThreeArg, IronPython.Runtime.DefaultContext.Default, func, toInvoke, e);
+                invokeOnClickSite.Target(invokeOnClickSite, IronPython.Runtime.DefaultContext.Default, func, toInvoke, e);
                 return;
             }
             base.InvokeOnClick(toInvoke, e);
@@ -193,7 +193,7 @@ namespace IronPython.NewTypes {
         protected override void OnAutoSizeChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnAutoSizeChanged", out func)) {
-                DynamicSite117TwoArg.Target(DynamicSite117TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onAutoSizeChangedSite.Target(onAutoSizeChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnAutoSizeChanged(e);
@@ -210,7 +210,7 @@ namespace IronPython.NewTypes {
         protected override void OnBackgroundImageChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnBackgroundImageChanged", out func)) {
-                DynamicSite118TwoArg.Target(DynamicSite118TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onBackgroundImageChangedSite.Target(onBackgroundImageChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnBackgroundImageChanged(e);
@@ -223,7 +223,7 @@ namespace IronPython.NewTypes {
         protected override void OnBackgroundImageLayoutChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnBackgroundImageLayoutChanged", out func)) {
-                DynamicSite119TwoArg.Target(DynamicSite119TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onBackgroundImageLayoutChangedSite.Target(onBackgroundImageLayoutChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnBackgroundImageLayoutChanged(e);
@@ -236,7 +236,7 @@ namespace IronPython.NewTypes {
         protected override void OnBindingContextChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnBindingContextChanged", out func)) {
-                DynamicSite120TwoArg.Target(DynamicSite120TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onBindingContextChangedSite.Target(onBindingContextChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnBindingContextChanged(e);
@@ -249,7 +249,7 @@ namespace IronPython.NewTypes {
         protected override void OnCausesValidationChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnCausesValidationChanged", out func)) {
-                DynamicSite121TwoArg.Target(DynamicSite121TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onCausesValidationChangedSite.Target(onCausesValidationChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnCausesValidationChanged(e);
@@ -262,7 +262,7 @@ namespace IronPython.NewTypes {
         protected override void OnContextMenuChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnContextMenuChanged", out func)) {
-                DynamicSite122TwoArg.Target(DynamicSite122TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onContextMenuChangedSite.Target(onContextMenuChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnContextMenuChanged(e);
@@ -275,7 +275,7 @@ namespace IronPython.NewTypes {
         protected override void OnContextMenuStripChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnContextMenuStripChanged", out func)) {
-                DynamicSite123TwoArg.Target(DynamicSite123TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onContextMenuStripChangedSite.Target(onContextMenuStripChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnContextMenuStripChanged(e);
@@ -288,7 +288,7 @@ namespace IronPython.NewTypes {
         protected override void OnCursorChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnCursorChanged", out func)) {
-                DynamicSite124TwoArg.Target(DynamicSite124TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onCursorChangedSite.Target(onCursorChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnCursorChanged(e);
@@ -301,7 +301,7 @@ namespace IronPython.NewTypes {
         protected override void OnDockChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnDockChanged", out func)) {
-                DynamicSite125TwoArg.Target(DynamicSite125TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onDockChangedSite.Target(onDockChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnDockChanged(e);
@@ -314,7 +314,7 @@ namespace IronPython.NewTypes {
         protected override void OnEnabledChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnEnabledChanged", out func)) {
-                DynamicSite126TwoArg.Target(DynamicSite126TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onEnabledChangedSite.Target(onEnabledChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnEnabledChanged(e);
@@ -327,7 +327,7 @@ namespace IronPython.NewTypes {
         protected override void OnForeColorChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnForeColorChanged", out func)) {
-                DynamicSite127TwoArg.Target(DynamicSite127TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onForeColorChangedSite.Target(onForeColorChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnForeColorChanged(e);
@@ -340,7 +340,7 @@ namespace IronPython.NewTypes {
         protected override void OnRightToLeftChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnRightToLeftChanged", out func)) {
-                DynamicSite128TwoArg.Target(DynamicSite128TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onRightToLeftChangedSite.Target(onRightToLeftChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnRightToLeftChanged(e);
@@ -357,7 +357,7 @@ namespace IronPython.NewTypes {
         protected override void OnNotifyMessage(System.Windows.Forms.Message m) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnNotifyMessage", out func)) {
-                DynamicSite129TwoArg.Target(DynamicSite129TwoArg, IronPython.Runtime.DefaultContext.Default, func, m);
+                onNotifyMessageSite.Target(onNotifyMessageSite, IronPython.Runtime.DefaultContext.Default, func, m);
                 return;
             }
             base.OnNotifyMessage(m);
@@ -370,7 +370,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentBackColorChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentBackColorChanged", out func)) {
-                DynamicSite130TwoArg.Target(DynamicSite130TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentBackColorChangedSite.Target(onParentBackColorChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentBackColorChanged(e);
@@ -383,7 +383,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentBackgroundImageChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentBackgroundImageChanged", out func)) {
-                DynamicSite131TwoArg.Target(DynamicSite131TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentBackgroundImageChangedSite.Target(onParentBackgroundImageChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentBackgroundImageChanged(e);
@@ -396,7 +396,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentBindingContextChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentBindingContextChanged", out func)) {
-                DynamicSite132TwoArg.Target(DynamicSite132TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentBindingContextChangedSite.Target(onParentBindingContextChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentBindingContextChanged(e);
@@ -409,7 +409,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentCursorChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentCursorChanged", out func)) {
-                DynamicSite133TwoArg.Target(DynamicSite133TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentCursorChangedSite.Target(onParentCursorChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentCursorChanged(e);
@@ -422,7 +422,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentEnabledChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentEnabledChanged", out func)) {
-                DynamicSite134TwoArg.Target(DynamicSite134TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentEnabledChangedSite.Target(onParentEnabledChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentEnabledChanged(e);
@@ -435,7 +435,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentFontChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentFontChanged", out func)) {
-                DynamicSite135TwoArg.Target(DynamicSite135TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentFontChangedSite.Target(onParentFontChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentFontChanged(e);
@@ -448,7 +448,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentForeColorChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentForeColorChanged", out func)) {
-                DynamicSite136TwoArg.Target(DynamicSite136TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentForeColorChangedSite.Target(onParentForeColorChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentForeColorChanged(e);
@@ -461,7 +461,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentRightToLeftChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentRightToLeftChanged", out func)) {
-                DynamicSite137TwoArg.Target(DynamicSite137TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentRightToLeftChangedSite.Target(onParentRightToLeftChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentRightToLeftChanged(e);
@@ -474,7 +474,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentVisibleChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentVisibleChanged", out func)) {
-                DynamicSite138TwoArg.Target(DynamicSite138TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentVisibleChangedSite.Target(onParentVisibleChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentVisibleChanged(e);
@@ -490,7 +490,7 @@ namespace IronPython.NewTypes {
         protected override void OnPrint(System.Windows.Forms.PaintEventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnPrint", out func)) {
-                DynamicSite139TwoArg.Target(DynamicSite139TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onPrintSite.Target(onPrintSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnPrint(e);
@@ -503,7 +503,7 @@ namespace IronPython.NewTypes {
         protected override void OnTabIndexChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnTabIndexChanged", out func)) {
-                DynamicSite140TwoArg.Target(DynamicSite140TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onTabIndexChangedSite.Target(onTabIndexChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnTabIndexChanged(e);
@@ -516,7 +516,7 @@ namespace IronPython.NewTypes {
         protected override void OnTabStopChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnTabStopChanged", out func)) {
-                DynamicSite141TwoArg.Target(DynamicSite141TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onTabStopChangedSite.Target(onTabStopChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnTabStopChanged(e);
@@ -529,7 +529,7 @@ namespace IronPython.NewTypes {
         protected override void OnVisibleChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnVisibleChanged", out func)) {
-                DynamicSite142TwoArg.Target(DynamicSite142TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onVisibleChangedSite.Target(onVisibleChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnVisibleChanged(e);
@@ -542,7 +542,7 @@ namespace IronPython.NewTypes {
         protected override void OnParentChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnParentChanged", out func)) {
-                DynamicSite143TwoArg.Target(DynamicSite143TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onParentChangedSite.Target(onParentChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnParentChanged(e);
@@ -555,7 +555,7 @@ namespace IronPython.NewTypes {
         protected override void OnClick(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnClick", out func)) {
-                DynamicSite144TwoArg.Target(DynamicSite144TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onClickSite.Target(onClickSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnClick(e);
@@ -568,7 +568,7 @@ namespace IronPython.NewTypes {
         protected override void OnClientSizeChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnClientSizeChanged", out func)) {
-                DynamicSite145TwoArg.Target(DynamicSite145TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onClientSizeChangedSite.Target(onClientSizeChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnClientSizeChanged(e);
@@ -581,7 +581,7 @@ namespace IronPython.NewTypes {
         protected override void OnControlAdded(System.Windows.Forms.ControlEventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnControlAdded", out func)) {
-                DynamicSite146TwoArg.Target(DynamicSite146TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onControlAddedSite.Target(onControlAddedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnControlAdded(e);
@@ -594,7 +594,7 @@ namespace IronPython.NewTypes {
         protected override void OnControlRemoved(System.Windows.Forms.ControlEventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnControlRemoved", out func)) {
-                DynamicSite147TwoArg.Target(DynamicSite147TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onControlRemovedSite.Target(onControlRemovedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnControlRemoved(e);
@@ -611,7 +611,7 @@ namespace IronPython.NewTypes {
         protected override void OnCreateControl() {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnCreateControl", out func)) {
-                DynamicSite148OneArg.Target(DynamicSite148OneArg, IronPython.Runtime.DefaultContext.Default, func);
+                onCreateControlSite.Target(onCreateControlSite, IronPython.Runtime.DefaultContext.Default, func);
                 return;
             }
             base.OnCreateControl();
@@ -624,7 +624,7 @@ namespace IronPython.NewTypes {
         protected override void OnLocationChanged(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnLocationChanged", out func)) {
-                DynamicSite149TwoArg.Target(DynamicSite149TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onLocationChangedSite.Target(onLocationChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnLocationChanged(e);
@@ -637,7 +637,7 @@ namespace IronPython.NewTypes {
         protected override void OnDoubleClick(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnDoubleClick", out func)) {
-                DynamicSite150TwoArg.Target(DynamicSite150TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onDoubleClickSite.Target(onDoubleClickSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnDoubleClick(e);
@@ -654,7 +654,7 @@ namespace IronPython.NewTypes {
         protected override void OnDragEnter(System.Windows.Forms.DragEventArgs drgevent) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnDragEnter", out func)) {
-                DynamicSite151TwoArg.Target(DynamicSite151TwoArg, IronPython.Runtime.DefaultContext.Default, func, drgevent);
+                onDragEnterSite.Target(onDragEnterSite, IronPython.Runtime.DefaultContext.Default, func, drgevent);
                 return;
             }
             base.OnDragEnter(drgevent);
@@ -667,7 +667,7 @@ namespace IronPython.NewTypes {
         protected override void OnDragOver(System.Windows.Forms.DragEventArgs drgevent) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnDragOver", out func)) {
-                DynamicSite152TwoArg.Target(DynamicSite152TwoArg, IronPython.Runtime.DefaultContext.Default, func, drgevent);
+                onDragOverSite.Target(onDragOverSite, IronPython.Runtime.DefaultContext.Default, func, drgevent);
                 return;
             }
             base.OnDragOver(drgevent);
@@ -680,7 +680,7 @@ namespace IronPython.NewTypes {
         protected override void OnDragLeave(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnDragLeave", out func)) {
-                DynamicSite153TwoArg.Target(DynamicSite153TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onDragLeaveSite.Target(onDragLeaveSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnDragLeave(e);
@@ -693,7 +693,7 @@ namespace IronPython.NewTypes {
         protected override void OnDragDrop(System.Windows.Forms.DragEventArgs drgevent) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnDragDrop", out func)) {
-                DynamicSite154TwoArg.Target(DynamicSite154TwoArg, IronPython.Runtime.DefaultContext.Default, func, drgevent);
+                onDragDropSite.Target(onDragDropSite, IronPython.Runtime.DefaultContext.Default, func, drgevent);
                 return;
             }
             base.OnDragDrop(drgevent);
@@ -710,7 +710,7 @@ namespace IronPython.NewTypes {
         protected override void OnGiveFeedback(System.Windows.Forms.GiveFeedbackEventArgs gfbevent) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnGiveFeedback", out func)) {
-                DynamicSite155TwoArg.Target(DynamicSite155TwoArg, IronPython.Runtime.DefaultContext.Default, func, gfbevent);
+                onGiveFeedbackSite.Target(onGiveFeedbackSite, IronPython.Runtime.DefaultContext.Default, func, gfbevent);
                 return;
             }
             base.OnGiveFeedback(gfbevent);
@@ -723,7 +723,7 @@ namespace IronPython.NewTypes {
         protected override void OnEnter(System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnEnter", out func)) {
-                DynamicSite156TwoArg.Target(DynamicSite156TwoArg, IronPython.Runtime.DefaultContext.Default, func, e);
+                onEnterSite.Target(onEnterSite, IronPython.Runtime.DefaultContext.Default, func, e);
                 return;
             }
             base.OnEnter(e);
@@ -740,7 +740,7 @@ namespace IronPython.NewTypes {
         public void InvokeGotFocus(System.Windows.Forms.Control toInvoke, System.EventArgs e) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InvokeGotFocus", out func)) {
-                DynamicSite157ThreeArg.Target(DynamicSite157ThreeArg, IronPython.Runtime.DefaultContext.Default, func, toInvoke, e);
+                invokeGotFocusSite.Target(invokeGotFocusSite, IronPython.Runtime.DefaultContext.Default, func, toInvoke, e);
                 return;
             }
             base.InvokeGotFocus(toInvoke, e);
@@ -760,7 +760,7 @@ namespace IronPython.NewTypes {
         protected override void OnHelpRequested(System.Windows.Forms.HelpEventArgs hevent) {
             object func;
             if (IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnHelpRequested", out func)) {
-                DynamicSite158TwoArg.Target(DynamicSite158TwoArg, IronPython.Runtime.DefaultContext.Default, func, hevent);
+                onHelpRequestedSite.Target(onHelpRequestedSite, IronPython.Runtime.DefaultContext.Default, func, hevent);
                 return;
             }
             base.OnHelpRequested(hevent);

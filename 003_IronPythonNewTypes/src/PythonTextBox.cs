@@ -22,7 +22,7 @@ namespace IronPython.NewTypes {
                         // The script getter may return any object. A result that is already a Size
                         // is used as is; anything else goes through ConvertToValueType, which may
                         // throw if no conversion exists.
-                        object res = DynamicSite030OneArg.Target.Invoke(DynamicSite030OneArg, DefaultContext.Default, pythonMethod);
+                        object res = getDefaultSizeSite.Target.Invoke(getDefaultSizeSite, DefaultContext.Default, pythonMethod);
                         if(!(res is System.Drawing.Size)) res = Converter.ConvertToValueType(res, typeof(System.Drawing.Size).TypeHandle);
                         return ((System.Drawing.Size)res);
                     }
@@ -58,7 +58,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_ForeColor", out pythonMethod)) {
                         return base.ForeColor;
                     } else {
-                        object res = DynamicSite031OneArg.Target.Invoke(DynamicSite031OneArg, DefaultContext.Default, pythonMethod);
+                        object res = getForeColorSite.Target.Invoke(getForeColorSite, DefaultContext.Default, pythonMethod);
                         if(!(res is System.Drawing.Color)) res = Converter.ConvertToValueType(res, typeof(System.Drawing.Color).TypeHandle);
                         return ((System.Drawing.Color)res);
                     }
@@ -77,7 +77,7 @@ namespace IronPython.NewTypes {
                     } else {
                         // The Color is passed to the script setter as a boxed struct, and nothing
                         // is returned or converted.
-                        DynamicSite032TwoArg.Target.Invoke(DynamicSite032TwoArg, DefaultContext.Default, pythonMethod, value);
+                        setForeColorSite.Target.Invoke(setForeColorSite, DefaultContext.Default, pythonMethod, value);
                     }
                 } else {
                     // When a property object exists under the name, assignment goes through
@@ -127,7 +127,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_ImeModeBase", out pythonMethod)) {
                         return base.ImeModeBase;
                     } else {
-                        object res = DynamicSite033OneArg.Target.Invoke(DynamicSite033OneArg, DefaultContext.Default, pythonMethod);
+                        object res = getImeModeBaseSite.Target.Invoke(getImeModeBaseSite, DefaultContext.Default, pythonMethod);
                         // An enum result that is not already an ImeMode, for example a plain
                         // integer from a script, is converted with ConvertToValueType before the
                         // cast.
@@ -147,7 +147,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "set_ImeModeBase", out pythonMethod)) {
                         base.ImeModeBase = value;
                     } else {
-                        DynamicSite034TwoArg.Target.Invoke(DynamicSite034TwoArg, DefaultContext.Default, pythonMethod, value);
+                        setImeModeBaseSite.Target.Invoke(setImeModeBaseSite, DefaultContext.Default, pythonMethod, value);
                     }
                 } else {
                     UserTypeOps.SetPropertyHelper(pythonInst, this, value, "ImeModeBase");
@@ -190,7 +190,7 @@ namespace IronPython.NewTypes {
                     } else {
                         // The script result is converted with ConvertToInt32. A non-numeric return
                         // fails inside the converter rather than falling back to the base value.
-                        return Converter.ConvertToInt32(DynamicSite035OneArg.Target.Invoke(DynamicSite035OneArg, DefaultContext.Default, pythonMethod));
+                        return Converter.ConvertToInt32(getMaxLengthSite.Target.Invoke(getMaxLengthSite, DefaultContext.Default, pythonMethod));
                     }
                 } else {
                     return Converter.ConvertToInt32(UserTypeOps.GetPropertyHelper(pythonInst, this, "MaxLength"));
@@ -205,7 +205,7 @@ namespace IronPython.NewTypes {
                     } else {
                         // Int32ToObject boxes the int for the dynamic call, so the script setter
                         // receives an integer object, not a raw value type.
-                        DynamicSite036TwoArg.Target.Invoke(DynamicSite036TwoArg, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(value));
+                        setMaxLengthSite.Target.Invoke(setMaxLengthSite, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(value));
                     }
                 } else {
                     UserTypeOps.SetPropertyHelper(pythonInst, this, ScriptingRuntimeHelpers.Int32ToObject(value), "MaxLength");
@@ -265,7 +265,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_SelectedText", out pythonMethod)) {
                         return base.SelectedText;
                     } else {
-                        return Converter.ConvertToString(DynamicSite037OneArg.Target.Invoke(DynamicSite037OneArg, DefaultContext.Default, pythonMethod));
+                        return Converter.ConvertToString(getSelectedTextSite.Target.Invoke(getSelectedTextSite, DefaultContext.Default, pythonMethod));
                     }
                 } else {
                     return Converter.ConvertToString(UserTypeOps.GetPropertyHelper(pythonInst, this, "SelectedText"));
@@ -280,7 +280,7 @@ namespace IronPython.NewTypes {
                         // set_SelectedText method exists for this instance.
                         base.SelectedText = value;
                     } else {
-                        DynamicSite038TwoArg.Target.Invoke(DynamicSite038TwoArg, DefaultContext.Default, pythonMethod, value);
+                        setSelectedTextSite.Target.Invoke(setSelectedTextSite, DefaultContext.Default, pythonMethod, value);
                     }
                 } else {
                     UserTypeOps.SetPropertyHelper(pythonInst, this, value, "SelectedText");
@@ -310,7 +310,7 @@ namespace IronPython.NewTypes {
                     } else {
                         // Selection length from a script is not checked against the text length
                         // here. Any range checks are left to code that uses the value.
-                        return Converter.ConvertToInt32(DynamicSite039OneArg.Target.Invoke(DynamicSite039OneArg, DefaultContext.Default, pythonMethod));
+                        return Converter.ConvertToInt32(getSelectionLengthSite.Target.Invoke(getSelectionLengthSite, DefaultContext.Default, pythonMethod));
                     }
                 } else {
                     return Converter.ConvertToInt32(UserTypeOps.GetPropertyHelper(pythonInst, this, "SelectionLength"));
@@ -323,7 +323,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "set_SelectionLength", out pythonMethod)) {
                         base.SelectionLength = value;
                     } else {
-                        DynamicSite040TwoArg.Target.Invoke(DynamicSite040TwoArg, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(value));
+                        setSelectionLengthSite.Target.Invoke(setSelectionLengthSite, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(value));
                     }
                 } else {
                     UserTypeOps.SetPropertyHelper(pythonInst, this, ScriptingRuntimeHelpers.Int32ToObject(value), "SelectionLength");
@@ -361,7 +361,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_TextLength", out pythonMethod)) {
                         return base.TextLength;
                     } else {
-                        return Converter.ConvertToInt32(DynamicSite041OneArg.Target.Invoke(DynamicSite041OneArg, DefaultContext.Default, pythonMethod));
+                        return Converter.ConvertToInt32(getTextLengthSite.Target.Invoke(getTextLengthSite, DefaultContext.Default, pythonMethod));
                     }
                 } else {
                     return Converter.ConvertToInt32(UserTypeOps.GetPropertyHelper(pythonInst, this, "TextLength"));
@@ -392,7 +392,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "CreateHandle", out pythonMethod)) {
                 base.CreateHandle();
             } else {
-                DynamicSite042OneArg.Target.Invoke(DynamicSite042OneArg, DefaultContext.Default, pythonMethod);
+                createHandleSite.Target.Invoke(createHandleSite, DefaultContext.Default, pythonMethod);
             }
         }
 
@@ -412,7 +412,7 @@ namespace IronPython.NewTypes {
             } else {
                 // The key data is passed as the boxed Keys enum. The script's return value is
                 // coerced with ConvertToBoolean, so any truthy result marks the key as handled.
-                return Converter.ConvertToBoolean(DynamicSite043TwoArg.Target.Invoke(DynamicSite043TwoArg, DefaultContext.Default, pythonMethod, keyData));
+                return Converter.ConvertToBoolean(processDialogKeySite.Target.Invoke(processDialogKeySite, DefaultContext.Default, pythonMethod, keyData));
             }
         }
 
@@ -429,7 +429,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnAcceptsTabChanged", out pythonMethod)) {
                 base.OnAcceptsTabChanged(e);
             } else {
-                DynamicSite044TwoArg.Target.Invoke(DynamicSite044TwoArg, DefaultContext.Default, pythonMethod, e);
+                onAcceptsTabChangedSite.Target.Invoke(onAcceptsTabChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -448,7 +448,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnBorderStyleChanged", out pythonMethod)) {
                 base.OnBorderStyleChanged(e);
             } else {
-                DynamicSite045TwoArg.Target.Invoke(DynamicSite045TwoArg, DefaultContext.Default, pythonMethod, e);
+                onBorderStyleChangedSite.Target.Invoke(onBorderStyleChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -463,7 +463,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnHideSelectionChanged", out pythonMethod)) {
                 base.OnHideSelectionChanged(e);
             } else {
-                DynamicSite046TwoArg.Target.Invoke(DynamicSite046TwoArg, DefaultContext.Default, pythonMethod, e);
+                onHideSelectionChangedSite.Target.Invoke(onHideSelectionChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -478,7 +478,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnModifiedChanged", out pythonMethod)) {
                 base.OnModifiedChanged(e);
             } else {
-                DynamicSite047TwoArg.Target.Invoke(DynamicSite047TwoArg, DefaultContext.Default, pythonMethod, e);
+                onModifiedChangedSite.Target.Invoke(onModifiedChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -494,7 +494,7 @@ namespace IronPython.NewTypes {
                 // The mouse arguments object is handed to the script unchanged.
                 base.OnMouseUp(mevent);
             } else {
-                DynamicSite048TwoArg.Target.Invoke(DynamicSite048TwoArg, DefaultContext.Default, pythonMethod, mevent);
+                onMouseUpSite.Target.Invoke(onMouseUpSite, DefaultContext.Default, pythonMethod, mevent);
             }
         }
 
@@ -509,7 +509,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnMultilineChanged", out pythonMethod)) {
                 base.OnMultilineChanged(e);
             } else {
-                DynamicSite049TwoArg.Target.Invoke(DynamicSite049TwoArg, DefaultContext.Default, pythonMethod, e);
+                onMultilineChangedSite.Target.Invoke(onMultilineChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -524,7 +524,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnPaddingChanged", out pythonMethod)) {
                 base.OnPaddingChanged(e);
             } else {
-                DynamicSite050TwoArg.Target.Invoke(DynamicSite050TwoArg, DefaultContext.Default, pythonMethod, e);
+                onPaddingChangedSite.Target.Invoke(onPaddingChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -539,7 +539,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnReadOnlyChanged", out pythonMethod)) {
                 base.OnReadOnlyChanged(e);
             } else {
-                DynamicSite051TwoArg.Target.Invoke(DynamicSite051TwoArg, DefaultContext.Default, pythonMethod, e);
+                onReadOnlyChangedSite.Target.Invoke(onReadOnlyChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -556,7 +556,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "OnTextChanged", out pythonMethod)) {
                 base.OnTextChanged(e);
             } else {
-                DynamicSite052TwoArg.Target.Invoke(DynamicSite052TwoArg, DefaultContext.Default, pythonMethod, e);
+                onTextChangedSite.Target.Invoke(onTextChangedSite, DefaultContext.Default, pythonMethod, e);
             }
         }
 
@@ -573,7 +573,7 @@ namespace IronPython.NewTypes {
             } else {
                 // The script result must convert to a single char. ConvertToChar decides what
                 // happens with longer strings or other types.
-                return Converter.ConvertToChar(DynamicSite053TwoArg.Target.Invoke(DynamicSite053TwoArg, DefaultContext.Default, pythonMethod, pt));
+                return Converter.ConvertToChar(getCharFromPositionSite.Target.Invoke(getCharFromPositionSite, DefaultContext.Default, pythonMethod, pt));
             }
         }
 
@@ -588,7 +588,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetCharIndexFromPosition", out pythonMethod)) {
                 return base.GetCharIndexFromPosition(pt);
             } else {
-                return Converter.ConvertToInt32(DynamicSite054TwoArg.Target.Invoke(DynamicSite054TwoArg, DefaultContext.Default, pythonMethod, pt));
+                return Converter.ConvertToInt32(getCharIndexFromPositionSite.Target.Invoke(getCharIndexFromPositionSite, DefaultContext.Default, pythonMethod, pt));
             }
         }
 
@@ -605,7 +605,7 @@ namespace IronPython.NewTypes {
             } else {
                 // The index is boxed with Int32ToObject before the call, and the line number
                 // coming back is converted to int.
-                return Converter.ConvertToInt32(DynamicSite055TwoArg.Target.Invoke(DynamicSite055TwoArg, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(index)));
+                return Converter.ConvertToInt32(getLineFromCharIndexSite.Target.Invoke(getLineFromCharIndexSite, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(index)));
             }
         }
 
@@ -622,7 +622,7 @@ namespace IronPython.NewTypes {
             } else {
                 // A Point result is used directly. Anything else, such as a tuple from a script,
                 // must be convertible by ConvertToValueType.
-                object res = DynamicSite056TwoArg.Target.Invoke(DynamicSite056TwoArg, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(index));
+                object res = getPositionFromCharIndexSite.Target.Invoke(getPositionFromCharIndexSite, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(index));
                 if(!(res is System.Drawing.Point)) res = Converter.ConvertToValueType(res, typeof(System.Drawing.Point).TypeHandle);
                 return ((System.Drawing.Point)res);
             }
@@ -642,7 +642,7 @@ namespace IronPython.NewTypes {
                 // All four coordinates are boxed separately, and the BoundsSpecified flags go
                 // through as a boxed enum. The script receives five arguments plus the method
                 // itself, which is why a six-argument site is used.
-                DynamicSite057SixArg.Target.Invoke(DynamicSite057SixArg, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(x), ScriptingRuntimeHelpers.Int32ToObject(y), ScriptingRuntimeHelpers.Int32ToObject(width), ScriptingRuntimeHelpers.Int32ToObject(height), specified);
+                setBoundsCoreSite.Target.Invoke(setBoundsCoreSite, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(x), ScriptingRuntimeHelpers.Int32ToObject(y), ScriptingRuntimeHelpers.Int32ToObject(width), ScriptingRuntimeHelpers.Int32ToObject(height), specified);
             }
         }
 
@@ -665,7 +665,7 @@ namespace IronPython.NewTypes {
             } else {
                 // A script __str__-style override returning a non-string is converted with
                 // ConvertToString.
-                return Converter.ConvertToString(DynamicSite058OneArg.Target.Invoke(DynamicSite058OneArg, DefaultContext.Default, pythonMethod));
+                return Converter.ConvertToString(toStringSite.Target.Invoke(toStringSite, DefaultContext.Default, pythonMethod));
             }
         }
 
@@ -699,7 +699,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetAccessibilityObjectById", out pythonMethod)) {
                 return base.GetAccessibilityObjectById(objectId);
             } else {
-                object res = DynamicSite059TwoArg.Target.Invoke(DynamicSite059TwoArg, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(objectId));
+                object res = getAccessibilityObjectByIdSite.Target.Invoke(getAccessibilityObjectByIdSite, DefaultContext.Default, pythonMethod, ScriptingRuntimeHelpers.Int32ToObject(objectId));
                 // AccessibleObject is a reference type, so ConvertToReferenceType is used instead
                 // of the value-type conversion. A null result passes through the type test to that
                 // converter.
@@ -765,7 +765,7 @@ namespace IronPython.NewTypes {
                     if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "get_AllowDrop", out pythonMethod)) {
                         return base.AllowDrop;
                     } else {
-                        return Converter.ConvertToBoolean(DynamicSite060OneArg.Target.Invoke(DynamicSite060OneArg, DefaultContext.Default, pythonMethod));
+                        return Converter.ConvertToBoolean(getAllowDropSite.Target.Invoke(getAllowDropSite, DefaultContext.Default, pythonMethod));
                     }
                 } else {
                     return Converter.ConvertToBoolean(UserTypeOps.GetPropertyHelper(pythonInst, this, "AllowDrop"));
@@ -780,7 +780,7 @@ namespace IronPython.NewTypes {
                     } else {
                         // The shared boxed True and False objects are passed instead of boxing the
                         // bool on each call.
-                        DynamicSite061TwoArg.Target.Invoke(DynamicSite061TwoArg, DefaultContext.Default, pythonMethod, value ? ScriptingRuntimeHelpers.True : ScriptingRuntimeHelpers.False);
+                        setAllowDropSite.Target.Invoke(setAllowDropSite, DefaultContext.Default, pythonMethod, value ? ScriptingRuntimeHelpers.True : ScriptingRuntimeHelpers.False);
                     }
                 } else {
                     // The property-object path receives the same cached boxed booleans as the

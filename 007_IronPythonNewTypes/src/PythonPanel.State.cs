@@ -10,24 +10,24 @@ namespace IronPython.NewTypes {
 
         public object[] Slots;
 
-        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> UnaryCallSite210, UnaryCallSite211, UnaryCallSite212, UnaryCallSite213, UnaryCallSite219, UnaryCallSite222, UnaryCallSite223;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> updateStylesSite, getCanEnableImeSite, getDefaultImeModeSite, getImeModeBaseSite, initializeLifetimeServiceSite, getHashCodeSite, memberwiseCloneSite;
 
-        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> BinaryCallSite214, BinaryCallSite215, BinaryCallSite217, BinaryCallSite218, BinaryCallSite220, BinaryCallSite221;
+        private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object, object>> setImeModeBaseSite, onImeModeChangedSite, getServiceSite, memberwiseCloneIdentitySite, createObjRefSite, equalsSite;
 
         static PythonPanel() {
-            UnaryCallSite210 = MakeUnaryCallSite();
-            UnaryCallSite211 = MakeUnaryCallSite();
-            UnaryCallSite212 = MakeUnaryCallSite();
-            UnaryCallSite213 = MakeUnaryCallSite();
-            UnaryCallSite219 = MakeUnaryCallSite();
-            UnaryCallSite222 = MakeUnaryCallSite();
-            UnaryCallSite223 = MakeUnaryCallSite();
-            BinaryCallSite214 = MakeBinaryCallSite();
-            BinaryCallSite215 = MakeBinaryCallSite();
-            BinaryCallSite217 = MakeBinaryCallSite();
-            BinaryCallSite218 = MakeBinaryCallSite();
-            BinaryCallSite220 = MakeBinaryCallSite();
-            BinaryCallSite221 = MakeBinaryCallSite();
+            updateStylesSite = MakeUnaryCallSite();
+            getCanEnableImeSite = MakeUnaryCallSite();
+            getDefaultImeModeSite = MakeUnaryCallSite();
+            getImeModeBaseSite = MakeUnaryCallSite();
+            initializeLifetimeServiceSite = MakeUnaryCallSite();
+            getHashCodeSite = MakeUnaryCallSite();
+            memberwiseCloneSite = MakeUnaryCallSite();
+            setImeModeBaseSite = MakeBinaryCallSite();
+            onImeModeChangedSite = MakeBinaryCallSite();
+            getServiceSite = MakeBinaryCallSite();
+            memberwiseCloneIdentitySite = MakeBinaryCallSite();
+            createObjRefSite = MakeBinaryCallSite();
+            equalsSite = MakeBinaryCallSite();
         }
 
         private static System.Runtime.CompilerServices.CallSite<System.Func<System.Runtime.CompilerServices.CallSite, IronPython.Runtime.CodeContext, object, object>> MakeUnaryCallSite() {

@@ -13,7 +13,7 @@ namespace IronPython.NewTypes {
                 base.UpdateStyles();
                 return;
             }
-            UnaryCallSite210.Target(UnaryCallSite210, IronPython.Runtime.DefaultContext.Default, func);
+            updateStylesSite.Target(updateStylesSite, IronPython.Runtime.DefaultContext.Default, func);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace IronPython.NewTypes {
                         // The script result may be any object, so it is converted to bool; a
                         // result that cannot be converted surfaces as an exception from the
                         // converter rather than a default value.
-                        return IronPython.Runtime.Converter.ConvertToBoolean(UnaryCallSite211.Target(UnaryCallSite211, IronPython.Runtime.DefaultContext.Default, func));
+                        return IronPython.Runtime.Converter.ConvertToBoolean(getCanEnableImeSite.Target(getCanEnableImeSite, IronPython.Runtime.DefaultContext.Default, func));
                     }
                 }
                 else {
@@ -68,7 +68,7 @@ namespace IronPython.NewTypes {
                         return base.DefaultImeMode;
                     }
                     else {
-                        object value = UnaryCallSite212.Target(UnaryCallSite212, IronPython.Runtime.DefaultContext.Default, func);
+                        object value = getDefaultImeModeSite.Target(getDefaultImeModeSite, IronPython.Runtime.DefaultContext.Default, func);
                         // A result that is already an ImeMode is cast directly; anything else,
                         // such as a script integer, goes through the value-type converter before
                         // the unboxing cast, which would throw on a mismatched boxed type.
@@ -117,7 +117,7 @@ namespace IronPython.NewTypes {
                         return base.ImeModeBase;
                     }
                     else {
-                        object value = UnaryCallSite213.Target(UnaryCallSite213, IronPython.Runtime.DefaultContext.Default, func);
+                        object value = getImeModeBaseSite.Target(getImeModeBaseSite, IronPython.Runtime.DefaultContext.Default, func);
                         if (!(value is System.Windows.Forms.ImeMode)) {
                             value = IronPython.Runtime.Converter.ConvertToValueType(value, typeof(System.Windows.Forms.ImeMode).TypeHandle);
                         }
@@ -142,7 +142,7 @@ namespace IronPython.NewTypes {
                     else {
                         // The new value is passed to the script setter unconverted; any conversion
                         // is up to the script.
-                        BinaryCallSite214.Target(BinaryCallSite214, IronPython.Runtime.DefaultContext.Default, func, value);
+                        setImeModeBaseSite.Target(setImeModeBaseSite, IronPython.Runtime.DefaultContext.Default, func, value);
                     }
                 }
                 else {
@@ -176,7 +176,7 @@ namespace IronPython.NewTypes {
                 base.OnImeModeChanged(e);
                 return;
             }
-            BinaryCallSite215.Target(BinaryCallSite215, IronPython.Runtime.DefaultContext.Default, func, e);
+            onImeModeChangedSite.Target(onImeModeChangedSite, IronPython.Runtime.DefaultContext.Default, func, e);
         }
 
         public void OnImeModeChangedBase(System.EventArgs e) {
@@ -205,7 +205,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "GetService", out func)) {
                 return base.GetService(service);
             }
-            return BinaryCallSite217.Target(BinaryCallSite217, IronPython.Runtime.DefaultContext.Default, func, service);
+            return getServiceSite.Target(getServiceSite, IronPython.Runtime.DefaultContext.Default, func, service);
         }
 
         public object GetServiceBase(System.Type service) {
@@ -227,7 +227,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "MemberwiseClone", out func)) {
                 return base.MemberwiseClone(cloneIdentity);
             }
-            object value = BinaryCallSite218.Target(BinaryCallSite218, IronPython.Runtime.DefaultContext.Default, func, cloneIdentity ? Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.True : Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.False);
+            object value = memberwiseCloneIdentitySite.Target(memberwiseCloneIdentitySite, IronPython.Runtime.DefaultContext.Default, func, cloneIdentity ? Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.True : Microsoft.Scripting.Runtime.ScriptingRuntimeHelpers.False);
             // Results that are not already a MarshalByRefObject are converted as a reference type
             // before the cast.
             if (!(value is System.MarshalByRefObject)) {
@@ -245,7 +245,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "InitializeLifetimeService", out func)) {
                 return base.InitializeLifetimeService();
             }
-            return UnaryCallSite219.Target(UnaryCallSite219, IronPython.Runtime.DefaultContext.Default, func);
+            return initializeLifetimeServiceSite.Target(initializeLifetimeServiceSite, IronPython.Runtime.DefaultContext.Default, func);
         }
 
         public object InitializeLifetimeServiceBase() {
@@ -257,7 +257,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "CreateObjRef", out func)) {
                 return base.CreateObjRef(requestedType);
             }
-            object value = BinaryCallSite220.Target(BinaryCallSite220, IronPython.Runtime.DefaultContext.Default, func, requestedType);
+            object value = createObjRefSite.Target(createObjRefSite, IronPython.Runtime.DefaultContext.Default, func, requestedType);
             if (!(value is System.Runtime.Remoting.ObjRef)) {
                 value = IronPython.Runtime.Converter.ConvertToReferenceType(value, typeof(System.Runtime.Remoting.ObjRef).TypeHandle);
             }
@@ -279,7 +279,7 @@ namespace IronPython.NewTypes {
             }
             // The script result is converted to bool, so any truthy or falsy conversion the
             // converter allows is accepted.
-            return IronPython.Runtime.Converter.ConvertToBoolean(BinaryCallSite221.Target(BinaryCallSite221, IronPython.Runtime.DefaultContext.Default, func, obj));
+            return IronPython.Runtime.Converter.ConvertToBoolean(equalsSite.Target(equalsSite, IronPython.Runtime.DefaultContext.Default, func, obj));
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace IronPython.NewTypes {
                 return base.GetHashCode();
             }
             // A script hash is converted to int; a value out of int range fails in the converter.
-            return IronPython.Runtime.Converter.ConvertToInt32(UnaryCallSite222.Target(UnaryCallSite222, IronPython.Runtime.DefaultContext.Default, func));
+            return IronPython.Runtime.Converter.ConvertToInt32(getHashCodeSite.Target(getHashCodeSite, IronPython.Runtime.DefaultContext.Default, func));
         }
 
         public int GetHashCodeBase() {
@@ -312,7 +312,7 @@ namespace IronPython.NewTypes {
             if (!IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(DynamicType, this, "MemberwiseClone", out func)) {
                 return base.MemberwiseClone();
             }
-            return UnaryCallSite223.Target(UnaryCallSite223, IronPython.Runtime.DefaultContext.Default, func);
+            return memberwiseCloneSite.Target(memberwiseCloneSite, IronPython.Runtime.DefaultContext.Default, func);
         }
 
         public object MemberwiseCloneObjectBase() {

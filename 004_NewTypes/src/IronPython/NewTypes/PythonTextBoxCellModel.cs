@@ -30,53 +30,53 @@ namespace IronPython.NewTypes {
         
         public object[] Slots;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStorage0;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> createRendererSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>> CallSiteStorage1;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>> getFormattedTextSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorage2;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> getObjectDataSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> CallSiteStorage3;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> onQueryPrefferedClientSizeSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>> CallSiteStorage4;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>> onQueryCanMergeCellSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>> CallSiteStorage5;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>> onQueryCanFloatCellSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStorage6;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> onBindingContextChangedSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStorage7;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> getDescriptionSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragea;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> getLocalizedStringSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorageb;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> onModelDeserializationSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragec;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> createCopySite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> CallSiteStoraged;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>> calculatePreferredCellSizeSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>> CallSiteStoragee;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>> applyFormattedTextSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStoragef;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> getTextSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> CallSiteStorageg;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object, object>> applyTextSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStorageh;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> onActiveTextChangedSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragei;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> getPropertyDescriptorSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragej;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> getTypeConverterSite;
         
         private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStoragep;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragek;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> disposeSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStoragel;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> toStringSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> CallSiteStoragem;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object, object>> equalsSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStoragen;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> getHashCodeSite;
         
-        private static CallSite<System.Func<CallSite, CodeContext, object, object>> CallSiteStorageo;
+        private static CallSite<System.Func<CallSite, CodeContext, object, object>> memberwiseCloneSite;
         
         /// <summary>
         /// No base operation is supplied, so dynamic member access on this object is resolved
@@ -239,7 +239,7 @@ namespace IronPython.NewTypes {
             // The override receives only the control, because func is already bound to this
             // instance. Its result is dynamic: a GridCellRendererBase passes straight through, and
             // anything else must convert or the conversion throws.
-            object ret = IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage0.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage0, DefaultContext.Default, func, control);
+            object ret = IronPython.NewTypes.PythonTextBoxCellModel.createRendererSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.createRendererSite, DefaultContext.Default, func, control);
             if ((ret is GridCellRendererBase) == false) {
                 ret = Converter.ConvertToReferenceType(ret, typeof(GridCellRendererBase).TypeHandle);
             }
@@ -259,7 +259,7 @@ namespace IronPython.NewTypes {
             // textInfo is boxed through Int32ToObject, which can reuse cached boxes for small
             // integers. Whatever the script returns is converted to string, so a non-string result
             // either converts or throws.
-            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage1.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage1, DefaultContext.Default, func, style, value, ScriptingRuntimeHelpers.Int32ToObject(textInfo)));
+            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.getFormattedTextSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getFormattedTextSite, DefaultContext.Default, func, style, value, ScriptingRuntimeHelpers.Int32ToObject(textInfo)));
         }
         
         [SpecialName()]
@@ -276,7 +276,7 @@ namespace IronPython.NewTypes {
             // When the script overrides GetObjectData, the grid's own serialization is skipped
             // entirely. Fields written by the base appear only if the script calls
             // BaseGetObjectData.
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage2.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage2, DefaultContext.Default, func, info, context);
+            IronPython.NewTypes.PythonTextBoxCellModel.getObjectDataSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getObjectDataSite, DefaultContext.Default, func, info, context);
         }
         
         [SpecialName()]
@@ -292,7 +292,7 @@ namespace IronPython.NewTypes {
             // A Size struct returned by the script passes through unchanged. Any other result goes
             // through value-type conversion, and the cast that follows throws if that conversion
             // cannot produce a Size.
-            object ret = IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage3.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage3, DefaultContext.Default, func, g, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, queryBounds);
+            object ret = IronPython.NewTypes.PythonTextBoxCellModel.onQueryPrefferedClientSizeSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.onQueryPrefferedClientSizeSite, DefaultContext.Default, func, g, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, queryBounds);
             if ((ret is Size) == false) {
                 ret = Converter.ConvertToValueType(ret, typeof(Size).TypeHandle);
             }
@@ -311,7 +311,7 @@ namespace IronPython.NewTypes {
             }
             // The script's result is coerced to a bool, which decides whether this cell may merge
             // in the given direction.
-            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage4.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage4, DefaultContext.Default, func, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, mergeCellDirection));
+            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.onQueryCanMergeCellSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.onQueryCanMergeCellSite, DefaultContext.Default, func, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, mergeCellDirection));
         }
         
         [SpecialName()]
@@ -326,7 +326,7 @@ namespace IronPython.NewTypes {
             }
             // The script's result is coerced to a bool, which decides whether the cell may float
             // over its neighbours.
-            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage5.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage5, DefaultContext.Default, func, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, query));
+            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.onQueryCanFloatCellSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.onQueryCanFloatCellSite, DefaultContext.Default, func, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, query));
         }
         
         [SpecialName()]
@@ -390,7 +390,7 @@ namespace IronPython.NewTypes {
                 base.OnBindingContextChanged(e);
                 return;
             }
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage6.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage6, DefaultContext.Default, func, e);
+            IronPython.NewTypes.PythonTextBoxCellModel.onBindingContextChangedSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.onBindingContextChangedSite, DefaultContext.Default, func, e);
         }
         
         [SpecialName()]
@@ -409,7 +409,7 @@ namespace IronPython.NewTypes {
                     if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "get_Description", out func) == false)) {
                         return base.Description;
                     }
-                    return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage7.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage7, DefaultContext.Default, func));
+                    return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.getDescriptionSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getDescriptionSite, DefaultContext.Default, func));
                 }
                 // value is the raw member found on the class. GetPropertyHelper resolves it
                 // against this instance, so a descriptor runs its getter rather than coming back
@@ -428,7 +428,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "GetLocalizedString", out func) == false)) {
                 return base.GetLocalizedString(value);
             }
-            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragea.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragea, DefaultContext.Default, func, value));
+            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.getLocalizedStringSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getLocalizedStringSite, DefaultContext.Default, func, value));
         }
         
         [SpecialName()]
@@ -442,7 +442,7 @@ namespace IronPython.NewTypes {
                 base.OnModelDeserialization(sender, model);
                 return;
             }
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageb.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageb, DefaultContext.Default, func, sender, model);
+            IronPython.NewTypes.PythonTextBoxCellModel.onModelDeserializationSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.onModelDeserializationSite, DefaultContext.Default, func, sender, model);
         }
         
         [SpecialName()]
@@ -469,7 +469,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "CreateCopy", out func) == false)) {
                 return base.CreateCopy(gridModel);
             }
-            object ret = IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragec.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragec, DefaultContext.Default, func, gridModel);
+            object ret = IronPython.NewTypes.PythonTextBoxCellModel.createCopySite.Target(IronPython.NewTypes.PythonTextBoxCellModel.createCopySite, DefaultContext.Default, func, gridModel);
             if ((ret is GridCellModelBase) == false) {
                 ret = Converter.ConvertToReferenceType(ret, typeof(GridCellModelBase).TypeHandle);
             }
@@ -498,7 +498,7 @@ namespace IronPython.NewTypes {
             }
             // The same conversion rule applies as in OnQueryPrefferedClientSize: the result must
             // be a Size or convert to one.
-            object ret = IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoraged.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoraged, DefaultContext.Default, func, g, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, queryBounds);
+            object ret = IronPython.NewTypes.PythonTextBoxCellModel.calculatePreferredCellSizeSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.calculatePreferredCellSizeSite, DefaultContext.Default, func, g, ScriptingRuntimeHelpers.Int32ToObject(rowIndex), ScriptingRuntimeHelpers.Int32ToObject(colIndex), style, queryBounds);
             if ((ret is Size) == false) {
                 ret = Converter.ConvertToValueType(ret, typeof(Size).TypeHandle);
             }
@@ -526,7 +526,7 @@ namespace IronPython.NewTypes {
                 return base.ApplyFormattedText(style, text, textInfo);
             }
             // The bool result reports whether the formatted text was accepted into the style.
-            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragee.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragee, DefaultContext.Default, func, style, text, ScriptingRuntimeHelpers.Int32ToObject(textInfo)));
+            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.applyFormattedTextSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.applyFormattedTextSite, DefaultContext.Default, func, style, text, ScriptingRuntimeHelpers.Int32ToObject(textInfo)));
         }
         
         [SpecialName()]
@@ -539,7 +539,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "GetText", out func) == false)) {
                 return base.GetText(style, value);
             }
-            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragef.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragef, DefaultContext.Default, func, style, value));
+            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.getTextSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getTextSite, DefaultContext.Default, func, style, value));
         }
         
         [SpecialName()]
@@ -553,7 +553,7 @@ namespace IronPython.NewTypes {
                 return base.ApplyText(style, text);
             }
             // The bool result reports whether the text was accepted into the style.
-            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageg.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageg, DefaultContext.Default, func, style, text));
+            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.applyTextSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.applyTextSite, DefaultContext.Default, func, style, text));
         }
         
         [SpecialName()]
@@ -567,7 +567,7 @@ namespace IronPython.NewTypes {
                 base.OnActiveTextChanged(e);
                 return;
             }
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageh.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageh, DefaultContext.Default, func, e);
+            IronPython.NewTypes.PythonTextBoxCellModel.onActiveTextChangedSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.onActiveTextChangedSite, DefaultContext.Default, func, e);
         }
         
         [SpecialName()]
@@ -580,7 +580,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "GetPropertyDescriptor", out func) == false)) {
                 return base.GetPropertyDescriptor(style);
             }
-            object ret = IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragei.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragei, DefaultContext.Default, func, style);
+            object ret = IronPython.NewTypes.PythonTextBoxCellModel.getPropertyDescriptorSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getPropertyDescriptorSite, DefaultContext.Default, func, style);
             if ((ret is PropertyDescriptor) == false) {
                 ret = Converter.ConvertToReferenceType(ret, typeof(PropertyDescriptor).TypeHandle);
             }
@@ -597,7 +597,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "GetTypeConverter", out func) == false)) {
                 return base.GetTypeConverter(style);
             }
-            object ret = IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragej.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragej, DefaultContext.Default, func, style);
+            object ret = IronPython.NewTypes.PythonTextBoxCellModel.getTypeConverterSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getTypeConverterSite, DefaultContext.Default, func, style);
             if ((ret is TypeConverter) == false) {
                 ret = Converter.ConvertToReferenceType(ret, typeof(TypeConverter).TypeHandle);
             }
@@ -618,7 +618,7 @@ namespace IronPython.NewTypes {
             // Booleans go to the script as the shared True and False objects instead of being
             // boxed again on each call. The script's Dispose fully replaces the grid's cleanup, so
             // it has to call BaseDispose itself if that cleanup is still wanted.
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragek.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragek, DefaultContext.Default, func, ((disposing) ? ScriptingRuntimeHelpers.True : ScriptingRuntimeHelpers.False));
+            IronPython.NewTypes.PythonTextBoxCellModel.disposeSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.disposeSite, DefaultContext.Default, func, ((disposing) ? ScriptingRuntimeHelpers.True : ScriptingRuntimeHelpers.False));
         }
         
         [SpecialName()]
@@ -634,7 +634,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "ToString", out func) == false)) {
                 return base.ToString();
             }
-            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragel.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragel, DefaultContext.Default, func));
+            return Converter.ConvertToString(IronPython.NewTypes.PythonTextBoxCellModel.toStringSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.toStringSite, DefaultContext.Default, func));
         }
         
         [SpecialName()]
@@ -652,7 +652,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "Equals", out func) == false)) {
                 return base.Equals(obj);
             }
-            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragem.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragem, DefaultContext.Default, func, obj));
+            return Converter.ConvertToBoolean(IronPython.NewTypes.PythonTextBoxCellModel.equalsSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.equalsSite, DefaultContext.Default, func, obj));
         }
         
         [SpecialName()]
@@ -667,7 +667,7 @@ namespace IronPython.NewTypes {
             }
             // The script's hash value must convert to Int32, and a Python long outside that range
             // fails the conversion.
-            return Converter.ConvertToInt32(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragen.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragen, DefaultContext.Default, func));
+            return Converter.ConvertToInt32(IronPython.NewTypes.PythonTextBoxCellModel.getHashCodeSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.getHashCodeSite, DefaultContext.Default, func));
         }
         
         [SpecialName()]
@@ -684,7 +684,7 @@ namespace IronPython.NewTypes {
             if ((IronPython.Runtime.Operations.UserTypeOps.TryGetNonInheritedMethodHelper(this.PythonClass, this, "MemberwiseClone", out func) == false)) {
                 return base.MemberwiseClone();
             }
-            return IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageo.Target(IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageo, DefaultContext.Default, func);
+            return IronPython.NewTypes.PythonTextBoxCellModel.memberwiseCloneSite.Target(IronPython.NewTypes.PythonTextBoxCellModel.memberwiseCloneSite, DefaultContext.Default, func);
         }
         
         [SpecialName()]
@@ -700,30 +700,30 @@ namespace IronPython.NewTypes {
         /// at the call must all match, or the call fails when it runs.
         /// </summary>
         static PythonTextBoxCellModel() {
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage0 = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage1 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage2 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage3 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage4 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage5 = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage6 = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorage7 = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragea = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageb = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragec = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoraged = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragee = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragef = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageg = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageh = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragei = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragej = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.createRendererSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.getFormattedTextSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
+            IronPython.NewTypes.PythonTextBoxCellModel.getObjectDataSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.onQueryPrefferedClientSizeSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
+            IronPython.NewTypes.PythonTextBoxCellModel.onQueryCanMergeCellSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
+            IronPython.NewTypes.PythonTextBoxCellModel.onQueryCanFloatCellSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
+            IronPython.NewTypes.PythonTextBoxCellModel.onBindingContextChangedSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.getDescriptionSite = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.getLocalizedStringSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.onModelDeserializationSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.createCopySite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.calculatePreferredCellSizeSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(5));
+            IronPython.NewTypes.PythonTextBoxCellModel.applyFormattedTextSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(3));
+            IronPython.NewTypes.PythonTextBoxCellModel.getTextSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.applyTextSite = CallSite<System.Func<CallSite, CodeContext, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(2));
+            IronPython.NewTypes.PythonTextBoxCellModel.onActiveTextChangedSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.getPropertyDescriptorSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.getTypeConverterSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
             IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragep = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragek = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragel = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragem = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStoragen = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            IronPython.NewTypes.PythonTextBoxCellModel.CallSiteStorageo = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.disposeSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.toStringSite = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.equalsSite = CallSite<System.Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            IronPython.NewTypes.PythonTextBoxCellModel.getHashCodeSite = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            IronPython.NewTypes.PythonTextBoxCellModel.memberwiseCloneSite = CallSite<System.Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
         }
     }
 }

@@ -19,30 +19,30 @@ namespace IronPython.NewTypes {
 
         public object[] Slots;
 
-        private static CallSite<Func<CallSite, CodeContext, object, object>> UnaryCallSite242, UnaryCallSite245, UnaryCallSite246, UnaryCallSite247, UnaryCallSite253, UnaryCallSite256, UnaryCallSite257;
-        private static CallSite<Func<CallSite, CodeContext, object, object, object>> BinaryCallSite239, BinaryCallSite240, BinaryCallSite241, BinaryCallSite248, BinaryCallSite249, BinaryCallSite251, BinaryCallSite252, BinaryCallSite254, BinaryCallSite255;
-        private static CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object>> QuinaryCallSite243;
-        private static CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object, object, object>> SeptenaryCallSite244;
+        private static CallSite<Func<CallSite, CodeContext, object, object>> updateBoundsSite, updateZOrderSite, updateStylesSite, getImeModeBaseSite, initializeLifetimeServiceSite, getHashCodeSite, memberwiseCloneSite;
+        private static CallSite<Func<CallSite, CodeContext, object, object, object>> rtlTranslateHorizontalSite, rtlTranslateLeftRightSite, rtlTranslateContentSite, setImeModeBaseSite, onImeModeChangedSite, getServiceSite, memberwiseCloneIdentitySite, createObjRefSite, equalsSite;
+        private static CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object>> updateBoundsWithBoundsSite;
+        private static CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object, object, object>> updateBoundsWithClientSizeSite;
 
         static PythonDatabaseWorksheetSetupDialog() {
-            UnaryCallSite242 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            UnaryCallSite245 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            UnaryCallSite246 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            UnaryCallSite247 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            UnaryCallSite253 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            UnaryCallSite256 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            UnaryCallSite257 = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
-            BinaryCallSite239 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite240 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite241 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite248 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite249 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite251 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite252 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite254 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            BinaryCallSite255 = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
-            QuinaryCallSite243 = CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
-            SeptenaryCallSite244 = CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(6));
+            updateBoundsSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            updateZOrderSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            updateStylesSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            getImeModeBaseSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            initializeLifetimeServiceSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            getHashCodeSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            memberwiseCloneSite = CallSite<Func<CallSite, CodeContext, object, object>>.Create(PythonOps.MakeSimpleCallAction(0));
+            rtlTranslateHorizontalSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            rtlTranslateLeftRightSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            rtlTranslateContentSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            setImeModeBaseSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            onImeModeChangedSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            getServiceSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            memberwiseCloneIdentitySite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            createObjRefSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            equalsSite = CallSite<Func<CallSite, CodeContext, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(1));
+            updateBoundsWithBoundsSite = CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(4));
+            updateBoundsWithClientSizeSite = CallSite<Func<CallSite, CodeContext, object, object, object, object, object, object, object, object>>.Create(PythonOps.MakeSimpleCallAction(6));
         }
 
         public PythonDatabaseWorksheetSetupDialog(PythonType cls) {

@@ -37,8 +37,8 @@ namespace IronPython.NewTypes {
             // the base method is never dispatched back into itself and recursion through this
             // override is avoided.
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "RtlTranslateHorizontal", out func)) {
-                object result = BinaryCallSite239.Target(
-                    BinaryCallSite239,
+                object result = rtlTranslateHorizontalSite.Target(
+                    rtlTranslateHorizontalSite,
                     DefaultContext.Default,
                     func,
                     align
@@ -59,8 +59,8 @@ namespace IronPython.NewTypes {
         public System.Windows.Forms.LeftRightAlignment/*!*/ RtlTranslateLeftRight(System.Windows.Forms.LeftRightAlignment align) {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "RtlTranslateLeftRight", out func)) {
-                object result = BinaryCallSite240.Target(
-                    BinaryCallSite240,
+                object result = rtlTranslateLeftRightSite.Target(
+                    rtlTranslateLeftRightSite,
                     DefaultContext.Default,
                     func,
                     align
@@ -79,8 +79,8 @@ namespace IronPython.NewTypes {
         public System.Drawing.ContentAlignment/*!*/ RtlTranslateContent(System.Drawing.ContentAlignment align) {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "RtlTranslateContent", out func)) {
-                object result = BinaryCallSite241.Target(
-                    BinaryCallSite241,
+                object result = rtlTranslateContentSite.Target(
+                    rtlTranslateContentSite,
                     DefaultContext.Default,
                     func,
                     align
@@ -104,8 +104,8 @@ namespace IronPython.NewTypes {
         public void UpdateBounds() {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "UpdateBounds", out func)) {
-                UnaryCallSite242.Target(
-                    UnaryCallSite242,
+                updateBoundsSite.Target(
+                    updateBoundsSite,
                     DefaultContext.Default,
                     func
                 );
@@ -122,8 +122,8 @@ namespace IronPython.NewTypes {
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "UpdateBounds", out func)) {
                 // Ints are boxed through Int32ToObject so small common values reuse cached boxes
                 // instead of allocating on every layout pass.
-                QuinaryCallSite243.Target(
-                    QuinaryCallSite243,
+                updateBoundsWithBoundsSite.Target(
+                    updateBoundsWithBoundsSite,
                     DefaultContext.Default,
                     func,
                     ScriptingRuntimeHelpers.Int32ToObject(x),
@@ -142,8 +142,8 @@ namespace IronPython.NewTypes {
         public void UpdateBounds(int x, int y, int width, int height, int clientWidth, int clientHeight) {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "UpdateBounds", out func)) {
-                SeptenaryCallSite244.Target(
-                    SeptenaryCallSite244,
+                updateBoundsWithClientSizeSite.Target(
+                    updateBoundsWithClientSizeSite,
                     DefaultContext.Default,
                     func,
                     ScriptingRuntimeHelpers.Int32ToObject(x),
@@ -164,8 +164,8 @@ namespace IronPython.NewTypes {
         public void UpdateZOrder() {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "UpdateZOrder", out func)) {
-                UnaryCallSite245.Target(
-                    UnaryCallSite245,
+                updateZOrderSite.Target(
+                    updateZOrderSite,
                     DefaultContext.Default,
                     func
                 );
@@ -180,8 +180,8 @@ namespace IronPython.NewTypes {
         public void UpdateStyles() {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "UpdateStyles", out func)) {
-                UnaryCallSite246.Target(
-                    UnaryCallSite246,
+                updateStylesSite.Target(
+                    updateStylesSite,
                     DefaultContext.Default,
                     func
                 );
@@ -213,8 +213,8 @@ namespace IronPython.NewTypes {
                 if(!UserTypeOps.TryGetNonInheritedValueHelper(this, "ImeModeBase", out value)) {
                     object func;
                     if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "get_ImeModeBase", out func)) {
-                        object result = UnaryCallSite247.Target(
-                            UnaryCallSite247,
+                        object result = getImeModeBaseSite.Target(
+                            getImeModeBaseSite,
                             DefaultContext.Default,
                             func
                         );
@@ -244,8 +244,8 @@ namespace IronPython.NewTypes {
                 if(!UserTypeOps.TryGetNonInheritedValueHelper(this, "ImeModeBase", out callable)) {
                     object func;
                     if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "set_ImeModeBase", out func)) {
-                        BinaryCallSite248.Target(
-                            BinaryCallSite248,
+                        setImeModeBaseSite.Target(
+                            setImeModeBaseSite,
                             DefaultContext.Default,
                             func,
                             value
@@ -278,8 +278,8 @@ namespace IronPython.NewTypes {
         protected override void OnImeModeChanged(EventArgs e) {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "OnImeModeChanged", out func)) {
-                BinaryCallSite249.Target(
-                    BinaryCallSite249,
+                onImeModeChangedSite.Target(
+                    onImeModeChangedSite,
                     DefaultContext.Default,
                     func,
                     e
@@ -312,8 +312,8 @@ namespace IronPython.NewTypes {
         protected override object/*!*/ GetService(Type service) {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "GetService", out func)) {
-                return BinaryCallSite251.Target(
-                    BinaryCallSite251,
+                return getServiceSite.Target(
+                    getServiceSite,
                     DefaultContext.Default,
                     func,
                     service
@@ -339,8 +339,8 @@ namespace IronPython.NewTypes {
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "MemberwiseClone", out func)) {
                 // The bool is passed as the shared True/False objects so Python sees a real bool
                 // rather than a boxed CLR value.
-                object result = BinaryCallSite252.Target(
-                    BinaryCallSite252,
+                object result = memberwiseCloneIdentitySite.Target(
+                    memberwiseCloneIdentitySite,
                     DefaultContext.Default,
                     func,
                     cloneIdentity ? ScriptingRuntimeHelpers.True : ScriptingRuntimeHelpers.False
@@ -362,8 +362,8 @@ namespace IronPython.NewTypes {
         public override object InitializeLifetimeService() {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "InitializeLifetimeService", out func)) {
-                return UnaryCallSite253.Target(
-                    UnaryCallSite253,
+                return initializeLifetimeServiceSite.Target(
+                    initializeLifetimeServiceSite,
                     DefaultContext.Default,
                     func
                 );
@@ -377,8 +377,8 @@ namespace IronPython.NewTypes {
         public override System.Runtime.Remoting.ObjRef/*!*/ CreateObjRef(Type/*!*/ requestedType) {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "CreateObjRef", out func)) {
-                object result = BinaryCallSite254.Target(
-                    BinaryCallSite254,
+                object result = createObjRefSite.Target(
+                    createObjRefSite,
                     DefaultContext.Default,
                     func,
                     requestedType
@@ -402,8 +402,8 @@ namespace IronPython.NewTypes {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "Equals", out func)) {
                 return Converter.ConvertToBoolean(
-                    BinaryCallSite255.Target(
-                        BinaryCallSite255,
+                    equalsSite.Target(
+                        equalsSite,
                         DefaultContext.Default,
                         func,
                         obj
@@ -428,8 +428,8 @@ namespace IronPython.NewTypes {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "GetHashCode", out func)) {
                 return Converter.ConvertToInt32(
-                    UnaryCallSite256.Target(
-                        UnaryCallSite256,
+                    getHashCodeSite.Target(
+                        getHashCodeSite,
                         DefaultContext.Default,
                         func
                     )
@@ -444,8 +444,8 @@ namespace IronPython.NewTypes {
         public object MemberwiseClone() {
             object func;
             if(UserTypeOps.TryGetNonInheritedMethodHelper(this.ClassType, this, "MemberwiseClone", out func)) {
-                return UnaryCallSite257.Target(
-                    UnaryCallSite257,
+                return memberwiseCloneSite.Target(
+                    memberwiseCloneSite,
                     DefaultContext.Default,
                     func
                 );
